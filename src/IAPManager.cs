@@ -1,0 +1,6 @@
+using Prime31;
+
+
+public class IAPManager : MonoBehaviourGUI
+	{
+	}

@@ -1,0 +1,11 @@
+using UnityEngine;
+
+public partial class MonsterSkillAbilityDB : GoogleDBTable
+{
+    /// <summary>
+    /// Empty constructor; row loading comes from the GoogleDBTable base.
+    /// </summary>
+    public MonsterSkillAbilityDB()
+    {
+    }
+}

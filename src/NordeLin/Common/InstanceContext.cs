@@ -1,0 +1,11 @@
+using UnityEngine;
+
+namespace NordeLin.Common {
+        [System.Serializable]
+        public class InstanceContext {
+            public GameObject Instance;
+            public bool AsChild;
+            public GameObject ParentObject;
+        }
+
+}
