@@ -1,6 +1,4 @@
 using UnityEngine;
-using Soomla;
-using Soomla.Store;
 
 /// <summary>
 /// Stepping helpers for the layout IDs R1 through R270. The walking order is the order written in

@@ -2,10 +2,7 @@ using UnityEngine;
 using System.Collections;
 using System.Linq;
 using System.Collections.Generic;
-using Schedule;
-using Entity.Tools;
 using System;
-using SimpleJSON;
 
 /// <summary>
 /// One placement record per entry, kept in a static table keyed by EventLevelLayoutIXDBID. Each

@@ -4,7 +4,6 @@ using System.Collections.Generic;
 using System.Linq;
 //*<AUTO-IMPORTS />
 using UnityEngine;
-using Elremex.Common;
 // LevelMonsterLayoutIVDB: Client - Level Monster Configuration##RESOURCE##common_column
 [Serializable]
 public class LevelMonsterLayoutIVDB : GoogleDBTable {

@@ -4,7 +4,6 @@ using System.Collections.Generic;
 using NordeLin.Common;
 using NordeLin.Data;
 using NordeLin.ParseData.Player;
-using NordeLin.Tool.Locale;
 
 /// <summary>
 /// Fills the post-battle results screen from the selected stage's reward tables and the player's

@@ -3,15 +3,9 @@ using System.Collections.Generic;
 
 using NordeLin.Common;
 using NordeLin.Data;
-using NordeLin.Data.ClassDefinition;
 using NordeLin.ParseData;
-using NordeLin.ParseData.DataDefinition;
 using NordeLin.ParseData.Player;
-using NordeLin.Tool.Locale;
-using NordeLin.Event;
 
-using Mad2D.BattleFrame3;
-using MamaFrame;
 
 /// <summary>
 /// Spawns the battlefield's fifty magic circles through the MagicCircleManager on the same

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using UnityEngine;
 using NordeLin.Common;
 using NordeLin.Data;
-using UnityEngine.UI;
 using EZData;
 
 namespace NordeLin

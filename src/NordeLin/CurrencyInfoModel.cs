@@ -2,7 +2,6 @@ using System;
 using NordeLin.Common;
 using UnityEngine;
 using System.Xml.Serialization;
-using P31RestKit;
 using System.Collections;
 using System.Collections.Generic;
 using NordeLin.ParseData.Player;

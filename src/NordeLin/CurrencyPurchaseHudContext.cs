@@ -1,5 +1,4 @@
 using EZData;
-using Json = MiniJSON.Json;
 using Facebook.MiniJSON;
 
 namespace NordeLin

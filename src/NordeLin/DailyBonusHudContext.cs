@@ -1,6 +1,5 @@
 using EZData;
 using UnityEngine;
-using Json = MiniJSON.Json;
 using Facebook.MiniJSON;
 using NordeLin;
 using NordeLin.Common;

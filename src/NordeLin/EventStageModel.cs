@@ -4,7 +4,6 @@ using UnityEngine;
 using NordeLin.Common;
 using NordeLin.ParseData.Player;
 using NordeLin.Data;
-using UI = UnityEngine.UI;
 
 namespace NordeLin
 {

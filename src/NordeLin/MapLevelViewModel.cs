@@ -1,7 +1,6 @@
 using System;
 using UnityEngine;
 using EZData;
-using Mp.Common.Unified.Domain;
 
 namespace NordeLin {
     /// <summary>

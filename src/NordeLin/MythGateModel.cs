@@ -5,7 +5,6 @@ using System.Collections.Generic;
 using EZData;
 using NordeLin.Data;
 using NordeLin.ParseData.Player;
-using UnityEngine.SceneManagement;
 
 namespace NordeLin
 {

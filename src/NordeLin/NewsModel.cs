@@ -5,7 +5,6 @@ using NordeLin;
 using NordeLin.Data;
 using NordeLin.Common;
 using NordeLin.ParseData.Player;
-using DataMainEnums;
 using EZData;
 using System.Linq;
 

@@ -5,7 +5,6 @@ using NordeLin.ParseData.Player;
 using System;
 using System.Collections.Generic;
 using UnityEngine;
-using SampleClassLibrary;
 using HutongGames.PlayMaker;
 
 namespace NordeLin

@@ -1,9 +1,7 @@
 using System.Collections.Generic;
 using Parse;
-using Parse.Internal;
 using UnityEngine;
 using System.Collections;
-using NordeLin.Parse.Internal;
 
 namespace NordeLin.ParseData.Player
 {

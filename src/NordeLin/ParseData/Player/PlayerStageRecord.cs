@@ -1,7 +1,5 @@
 using Parse;
-using Parse.Internal;
 using UnityEngine;
-using NordeLin.Parse.Internal;
 
 namespace NordeLin.ParseData.Player
 {

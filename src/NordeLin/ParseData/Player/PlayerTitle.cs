@@ -1,8 +1,6 @@
 using System;
 using UnityEngine;
 using Parse;
-using Parse.Internal;
-using NordeLin.Parse.Internal;
 
 namespace NordeLin.ParseData.Player
 {

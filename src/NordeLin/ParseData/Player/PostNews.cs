@@ -1,6 +1,4 @@
 using Parse;
-using Parse.Internal;
-using NordeLin.Parse.Internal;
 
 namespace NordeLin.ParseData.Player{
 	/// <summary>
