@@ -282,7 +282,7 @@ namespace NordeLin
                 }
                 else
                 {
-                    HudContext.PostTimeWait = HudContext.PostTimeLast + HudContext.PostTimeNext - HudContext.PostTimeCurrent;
+                    HudContext.PostTimeWait = HudContext.PostTimeNext - HudContext.PostTimeCurrent;
                     HudContext.CanPostClaim = false;
                 }
 

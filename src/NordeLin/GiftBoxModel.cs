@@ -478,7 +478,7 @@ namespace NordeLin
 					info.IsChecked = false;
 					HudContext.HasItemChecked--;
 					HudContext.SumItemGiftToCrystal = HudContext.SumItemGiftToCrystal - (crystal * amount);
-					HudContext.SumItemGiftToGold = HudContext.SumItemGiftToGold - (gold);
+					HudContext.SumItemGiftToGold = HudContext.SumItemGiftToGold - (gold * amount);
 
 					MasterAudio.PlaySoundAndForget("UI_DropCancel");
 				}
@@ -498,7 +498,7 @@ namespace NordeLin
 					info.IsChecked = true;
 					HudContext.HasItemChecked++;
 					HudContext.SumItemGiftToCrystal = HudContext.SumItemGiftToCrystal + (crystal * amount);
-					HudContext.SumItemGiftToGold = HudContext.SumItemGiftToGold + gold;
+					HudContext.SumItemGiftToGold = HudContext.SumItemGiftToGold + gold * amount;
 
 					MasterAudio.PlaySoundAndForget("UI_DragUp");
 				}

@@ -707,6 +707,11 @@ namespace NordeLin
                     Invoke("DelayOpenUnlockSummonerSorcerer", delay_time);
                     delay_time = delay_time + 0.05f;
                 }
+                if (playerBasicLegionLv >= 60 && prefLegionLv < 60)
+                {
+                    Invoke("DelayOpenUnlockSummonerWarlock", delay_time);
+                    delay_time = delay_time + 0.05f;
+                }
             }
 
             // Fires only when the normal stars land exactly on 30 (3 x 10) and rose during this

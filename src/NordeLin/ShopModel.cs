@@ -309,7 +309,7 @@ namespace NordeLin
                         break;
                 }
             }
-            else if (itemKind == EItemKind.None)
+            else if (itemKind == EItemKind.Normal)
             {
                 atlasName = "Item Frame_White";
             }
@@ -452,7 +452,7 @@ namespace NordeLin
 
         public void Select(EItemKind itemKind, int index)
         {
-            if (itemKind == EItemKind.None)
+            if (itemKind == EItemKind.Normal)
             {
                 this.HudContext.ItemInfo2s.SelectItem(index);
             }

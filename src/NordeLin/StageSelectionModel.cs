@@ -728,8 +728,8 @@ namespace NordeLin
                     // colours.
                     stageInfoItem.Title = levelStage.StageTitle;
                     stageInfoItem.TitleKey = levelStage.StageTitleKey;
-                    stageInfoItem.TitleColor = GetTitleColor(stageInfoItem.Unlocked, 0, stageInfoItem.Title);
                     stageInfoItem.Unlocked = false;
+                    stageInfoItem.TitleColor = GetTitleColor(stageInfoItem.Unlocked, 0, stageInfoItem.Title);
                 }
             }
         }
@@ -1112,7 +1112,7 @@ namespace NordeLin
                 SaveDataBeforeBattle();
                 // Any nonzero pref value turns on AP sync.
                 bool needSyncAp = Convert.ToBoolean(PlayerPrefs.GetInt("NeedSyncAp"));
-                _cachedDataManager.StartBattle(_cachedDataManager.SelectedLevel, _cachedDataManager.SelectedMode, _cachedDataManager.SelectedStage, needSyncAp, attackWaves);
+                _cachedDataManager.StartBattle(_cachedDataManager.SelectedLevel, _cachedDataManager.SelectedMode, _cachedDataManager.SelectedStage, needSyncAp, stageInfo.AttackWaves);
             }
             else
             {

@@ -253,7 +253,7 @@ namespace NordeLin
 
 				if(target == 0)
 				{
-					itemSwitchIndex = -1;
+					chestSwitchIndex = -1;
 				}
 			}
 			if(materialSwitch == true && itemInfos04.Count>0)

@@ -13,9 +13,9 @@ namespace Quadetor
 		    Debug.Log("DragReceiver - OnClick()");
 		}
 		
-		private void OnDrageStart()
+		private void OnDragStart()
 		{
-		    Debug.Log("DragReceiver - OnDrageStart()");
+		    Debug.Log("DragReceiver - OnDragStart()");
 		}
 		
 		private void OnDrag(Vector2 delta)
