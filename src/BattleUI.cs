@@ -1001,6 +1001,9 @@ public class BattleUI : MonoBehaviour {
 		
 		if(isBattleOver == false)
 		{
+			displayMin = Mathf.FloorToInt(_battleTime / 60);
+			displaySec = Mathf.FloorToInt(_battleTime % 60);
+			displayTime = displayMin.ToString("00") + ":" + displaySec.ToString("00");
 			timeUI.text = displayTime;
 			timeUIResult.text = displayTime;
 			

@@ -239,6 +239,7 @@ public class MonsterPreparation : MonoBehaviour {
 		else
 		{
 			damage = enemyAtt * enemyAtt / (enemyAtt + selfDef) * _lvRatio;
+			critDamage = 0.0f;
 			if(_hit <= enemyLucky && _hit > 0)
 			{
 				// critDamage is only set here, so a non-crit hit keeps the previous hit's

@@ -191,7 +191,7 @@ public class SummonerManager : MonoBehaviour
 
 		// Magicians wait about 1.5 to 1.7 seconds before casting; the other two types about 0.9 to
 		// 1.1 seconds.
-		if (whichSummoner == SummonerType.Magician)
+		if (whichSummoner == SummonerType.Shaman)
 		{
 			tempSummoner.waitTimeToSingMagic = Random.Range(1.5f,1.7f);
 		}

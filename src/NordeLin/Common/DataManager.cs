@@ -227,6 +227,8 @@ namespace NordeLin.Common {
 				yield return null;
 
 			Debug.Log("PLAYER DATA ALL DOWNLOAD...");
+			if(AllDataLoaded != null)
+				AllDataLoaded(this, EventArgs.Empty);
 
 			// Send out player data ready event.
 			PlayMakerFSM.BroadcastEvent("[G] HUD/ Preparation/ HUDM/ DataReady");
@@ -734,6 +736,322 @@ namespace NordeLin.Common {
 			StartDataLoadingCounter();
 			Debug.Log("MailLogout");
 			_remoteManager.RequestMailLogout();
+		}
+
+		//------------------------------------------------------------//
+		//
+		// Commands: each waits for its server answer.
+		//
+		//------------------------------------------------------------//
+		public void ItemAddExp(string monsterObjectId, string itemObjectId, int errorOrder){ StartDataLoadingCounter(); _remoteManager.RequestItemAddExp(monsterObjectId, itemObjectId, errorOrder); }
+		public void EquipGear(int gearIndex, string monsterObjectId, string gearObjectId, string ungearObjectId, int errorOrder){ StartDataLoadingCounter(); _remoteManager.RequestEquipGear(gearIndex, monsterObjectId, gearObjectId, ungearObjectId, errorOrder); }
+		public void UnequipGear(int gearIndex, string monsterObjectId, string gearObjectId, int errorOrder){ StartDataLoadingCounter(); _remoteManager.RequestUnequipGear(gearIndex, monsterObjectId, gearObjectId, errorOrder); }
+		public void Disarm(string monsterObjectId, int errorOrder){ StartDataLoadingCounter(); _remoteManager.RequestDisarm(monsterObjectId, errorOrder); }
+		public void EquipAll(string monsterObjectId, string[] gearObjectIds, int errorOrder){ StartDataLoadingCounter(); _remoteManager.RequestEquipAll(monsterObjectId, gearObjectIds, errorOrder); }
+		public void TakeAllEquip(string monsterObjectId, string[] gearObjectIds){ StartDataLoadingCounter(); _remoteManager.RequestTakeAllEquip(monsterObjectId, gearObjectIds); }
+		public void DismissMonster(string monsterObjectId, int errorOrder){ StartDataLoadingCounter(); _remoteManager.RequestDismissMonster(monsterObjectId, errorOrder); }
+		public void MonsterReName(string monsterObjectId, string newName, int errorOrder){ StartDataLoadingCounter(); _remoteManager.RequestMonsterReName(monsterObjectId, newName, errorOrder); }
+		public void UpgradeSkill(string monsterObjectId, string itemObjectId, int skillIndex, int errorOrder){ StartDataLoadingCounter(); _remoteManager.RequestUpgradeSkill(monsterObjectId, itemObjectId, skillIndex, errorOrder); }
+		public void UpgradeSummonerCount(string summonerObjectId, string itemObjectId, int countIndex, int errorOrder){ StartDataLoadingCounter(); _remoteManager.RequestUpgradeSummonerCount(summonerObjectId, itemObjectId, countIndex, errorOrder); }
+		public void UpgradeSummonerLv(string summonerObjectId, int toLevel, int errorOrder){ StartDataLoadingCounter(); _remoteManager.RequestUpgradeSummonerLv(summonerObjectId, toLevel, errorOrder); }
+		public void UpSummonerRank(string summonerObjectId, string recruitObjectId){ StartDataLoadingCounter(); _remoteManager.RequestUpSummonerRank(summonerObjectId, recruitObjectId); }
+		public void ChangeSummoner(string monsterObjectId, string summonerObjectId, int errorOrder){ StartDataLoadingCounter(); _remoteManager.RequestChangeSummoner(monsterObjectId, summonerObjectId, errorOrder); }
+		public void SetMonsterMark(string monsterObjectId, string oldMonsterObjectId, int mark, int errorOrder){ StartDataLoadingCounter(); _remoteManager.RequestSetMonsterMark(monsterObjectId, oldMonsterObjectId, mark, errorOrder); }
+		public void AdjustMonsterFormation(List<KeyValuePair<string, int>> deployList, int errorOrder){
+			Dictionary<string, int> formation = new Dictionary<string, int>();
+			foreach(KeyValuePair<string, int> deploy in deployList)
+				formation[deploy.Key] = deploy.Value;
+			StartDataLoadingCounter();
+			_remoteManager.RequestAdjustMonsterFormation(formation, errorOrder);
+		}
+		public void BuyItem(string itemId, int amount, int errorOrder){ StartDataLoadingCounter(); _remoteManager.RequestBuyItem(itemId, amount, errorOrder); }
+		public void SellItem(string itemObjectId, int errorOrder){ StartDataLoadingCounter(); _remoteManager.RequestSellItem(itemObjectId, errorOrder); }
+		public void UseItem(string itemObjectId, int errorOrder){ StartDataLoadingCounter(); _remoteManager.RequestUseItem(itemObjectId, errorOrder); }
+		public void OpenChest(string chestObjectId, string keyObjectId, int errorOrder){ StartDataLoadingCounter(); _remoteManager.RequestOpenChest(chestObjectId, keyObjectId, errorOrder); }
+		public void MakeItem(int recipeId){ StartDataLoadingCounter(); _remoteManager.RequestMakeItem(recipeId); }
+		public void SetVIP(string functionName, int price, int activeAddDays){ StartDataLoadingCounter(); _remoteManager.RequestSetVIP(functionName, price, activeAddDays); }
+		public void RefreshMonsterInGeneral(int index, int errorOrder){ StartDataLoadingCounter(); _remoteManager.RequestRefreshMonsterInGeneral(index, errorOrder); }
+		public void TakOutMonster(int index, string currency, int errorOrder){ StartDataLoadingCounter(); _remoteManager.RequestTakOutMonster(index, currency, errorOrder); }
+		public void AssignedSummon(string monsterId, int crystal, int itemId){ StartDataLoadingCounter(); _remoteManager.RequestAssignedSummon(monsterId, crystal, itemId); }
+		public void GainGold(int amount){ StartDataLoadingCounter(); _remoteManager.RequestGainGold(amount); }
+		public void OpenEventReward(string level, int cost){ StartDataLoadingCounter(); _remoteManager.RequestOpenEventReward(level, cost); }
+		public void StartBattle(int levelIndex, int mode, int stageIndex, bool needSyncAp, int attackWaves){ StartDataLoadingCounter(); _remoteManager.RequestStartBattle(levelIndex, mode, stageIndex, needSyncAp, attackWaves); }
+		public void StartEventBattle(int eventID, int levelID, int stageID, bool needSyncAp, int errorOrder){ StartDataLoadingCounter(); _remoteManager.RequestStartEventBattle(eventID, levelID, stageID, needSyncAp, errorOrder); }
+		public void TakeLevelReward(int levelIndex, int mode, int rewardStep, int errorOrder){ StartDataLoadingCounter(); _remoteManager.RequestTakeLevelReward(levelIndex, mode, rewardStep, errorOrder); }
+		public void stageReset(int levelIndex, int mode, int stageIndex, int errorOrder){ StartDataLoadingCounter(); _remoteManager.RequestStageReset(levelIndex, mode, stageIndex, errorOrder); }
+		public void takeTitle(string classId){ StartDataLoadingCounter(); _remoteManager.RequestTakeTitle(classId); }
+		public void CompleteQuest(string questId, int step, int errorOrder){ StartDataLoadingCounter(); _remoteManager.RequestCompleteQuest(questId, step, errorOrder); }
+		public void DailyTaken(int errorOrder){ StartDataLoadingCounter(); _remoteManager.RequestDailyTaken(errorOrder); }
+		public void CheckNews(string language){ StartDataLoadingCounter(); _remoteManager.RequestCheckNews(language); }
+		public void NewsTaken(int newsId, int errorOrder){ StartDataLoadingCounter(); _remoteManager.RequestNewsTaken(newsId, errorOrder); }
+		public void TakeBox(string type, string[] objectIds){ StartDataLoadingCounter(); _remoteManager.RequestTakeBox(type, objectIds); }
+		public void RankPlayer(int rankType){ StartDataLoadingCounter(); _remoteManager.RequestTopPlayer(rankType); }
+		public void GamePlay(string game, string typeId, string[] names, int[] bonusIds){ StartDataLoadingCounter(); _remoteManager.RequestGamePlay(game, typeId, names, bonusIds); }
+		public void FBLogin(string fbUserId, string fbName){ StartDataLoadingCounter(); _remoteManager.RequestFBLogin(fbUserId, fbName); }
+		public void FBLogout(){ StartDataLoadingCounter(); _remoteManager.RequestFBLogout(); }
+		public void FBShare(int type){ StartDataLoadingCounter(); _remoteManager.RequestFBShare(type); }
+
+		//------------------------------------------------------------//
+		//
+		// Server answers.
+		//
+		//------------------------------------------------------------//
+		private void RegisterEvent_Remote(){
+			_remoteManager.RemoteFunctionDone += HandleRemoteFunctionDone;
+			_remoteManager.PostNewsRetrieved += HandlePostNewsRetrieved;
+			_remoteManager.PlayerNewsRetrieved += HandlePlayerNewsRetrieved;
+			_remoteManager.TopPlayerRetrieved += HandleTopPlayerRetrieved;
+		}
+
+		/// <summary>
+		/// An answer stops the wait; with none in 20 seconds the HUD asks for a connection, as BattleUI does.
+		/// </summary>
+		private void StartDataLoadingCounter(){
+			_startConnectToServer = true;
+			_connectToServerCounter = 0.0f;
+			Fsm.EventData.BoolData = true;
+			PlayMakerFSM.BroadcastEvent("[G] HUD/ Common/ LoadingM/ DataLoading");
+		}
+
+		private void StopDataLoadingCounter(){
+			if(!_startConnectToServer)
+				return;
+			_startConnectToServer = false;
+			Fsm.EventData.BoolData = false;
+			PlayMakerFSM.BroadcastEvent("[G] HUD/ Common/ LoadingM/ DataLoading");
+		}
+
+		void Update(){
+			if(_startConnectToServer){
+				_connectToServerCounter += Time.deltaTime;
+				if(_connectToServerCounter > 20){
+					StopDataLoadingCounter();
+					PlayMakerFSM.BroadcastEvent("[G] HUD/ Preparation/ Message/ NeedConnect");
+				}
+			}
+		}
+
+		static IList<object> Entries(IDictionary<string, object> result, string key){
+			object value;
+			return result.TryGetValue(key, out value) && value is IList<object> ? (IList<object>)value : new List<object>();
+		}
+
+		static int IntOf(IDictionary<string, object> result, string key){
+			object value;
+			return result.TryGetValue(key, out value) ? Convert.ToInt32(value) : 0;
+		}
+
+		// Server values the game reads from PlayerPrefs, stored when the answer carries them.
+		static void StoreServerValues(IDictionary<string, object> result, params string[] keys){
+			foreach(string key in keys){
+				object value;
+				if(!result.TryGetValue(key, out value))
+					continue;
+				if(value is string)
+					PlayerPrefs.SetString(key, (string)value);
+				else
+					PlayerPrefs.SetInt(key, Convert.ToInt32(value));
+			}
+		}
+
+		// 1 = a monster was given, 2 = an item (the reward codes the daily bonus and news screens store).
+		void RequestRewarded(params string[] rewardKeys){
+			foreach(string key in rewardKeys){
+				if(PlayerPrefs.GetInt(key) == 1)
+					_remoteManager.RequestPlayerOwnedMonster();
+				else if(PlayerPrefs.GetInt(key) == 2)
+					_remoteManager.RequestPlayerOwnedItem();
+			}
+		}
+
+		// The account now signed in is loaded again through the "Resign" path; the screens being left let go first.
+		void Resign(){
+			NotifyToUnregister();
+			PlayerPrefs.SetString("SceneStatus", "Resign");
+			Application.LoadLevel(1);
+		}
+
+		/// <summary>
+		/// The client's part of each command: the records it changed are read again (the screens rebuild from
+		/// them) and its results go to the screen that shows them.
+		/// </summary>
+		void HandleRemoteFunctionDone(object sender, RemoteFunctionDoneEventArgs e){
+			StopDataLoadingCounter();
+			IDictionary<string, object> result = e.Result;
+			switch(e.FunctionName){
+			case "InitPlayer":
+				PlayerPrefs.SetInt("InitPlayer", 1);
+				break;
+			case "DataCheck":
+				StoreServerValues(result, "ServerDay", "DayOfWeek", "ServerTimeHour", "ServerTimeMinute", "ServerTimeSecond", "CrystalShopState", "CrystalShopTimeDay", "Version", "Cv1", "Cv2", "Cv3");
+				_loginManager.SendLogioOk();
+				break;
+			case "WinBattlePVE": case "WinBattle": case "WinEventBattle":
+				StoreServerValues(result, "WinBattleRank");
+				battleUi = FindObjectOfType<BattleUI>();
+				if(battleUi != null)
+					battleUi.ConnectToServerSuccess();
+				Fsm.EventData.BoolData = false;
+				PlayMakerFSM.BroadcastEvent("[G] HUD/ Common/ LoadingM/ DataLoading");
+				StartCoroutine(ReportBattleResult(result));
+				// The profile's answer also reads the records of the stage kind just played.
+				_remoteManager.RequestPlayerBasic();
+				break;
+			case "StartBattle": case "StartEventBattle": case "SyncAp":
+				PlayerPrefs.SetInt("NeedSyncAp", 0);
+				_remoteManager.RequestPlayerBasicOnly();
+				if(e.FunctionName == "StartBattle" && CanBattleSelectedStage != null)
+					CanBattleSelectedStage(this, new CanBattleSelectedStageEventArgs{ RemainingAp = PlayerBasic.RemainingAp });
+				if(e.FunctionName == "StartEventBattle" && CanBattleSelectedEventStage != null)
+					CanBattleSelectedEventStage(this, new CanBattleSelectedEventStageEventArgs{ RemainingAp = PlayerBasic.RemainingAp });
+				break;
+			case "GainGold":
+				PlayerPrefs.SetInt("TaxDayTarget" + PlayerPrefs.GetInt("TaxCaminLevelIndex"), PlayerPrefs.GetInt("NextTaxDayTarget"));
+				_remoteManager.RequestPlayerBasicOnly();
+				break;
+			case "BuildingReset": case "BuildingUpgrade":
+				_remoteManager.RequestPlayerBuilding();
+				_remoteManager.RequestPlayerBasicOnly();
+				break;
+			case "ItemAddExp":
+				int monsterLevel = PlayerPrefs.GetInt("CurrentMonsterLevel");
+				templeModel = FindObjectOfType<TempleModel>();
+				if(templeModel != null && IntOf(result, "level") > monsterLevel)
+					templeModel.MonsterLevelUp(monsterLevel, IntOf(result, "level"));
+				_remoteManager.RequestPlayerOwnedItem();
+				_remoteManager.RequestPlayerOwnedMonster();
+				break;
+			case "EquipGear": case "UnequipGear": case "Disarm": case "EquipAll": case "TakeAllEquip": case "MonsterReName": case "SetMonsterMark": case "AdjustMonsterFormation":
+				_remoteManager.RequestPlayerOwnedItem();
+				_remoteManager.RequestPlayerOwnedMonster();
+				break;
+			case "DismissMonster": case "UpgradeSkill": case "UpgradeSummonerCount": case "UpgradeSummonerLv": case "UpSummonerRank": case "ChangeSummoner":
+				_remoteManager.RequestPlayerOwnedItem();
+				_remoteManager.RequestPlayerOwnedMonster();
+				_remoteManager.RequestPlayerOwnedSummoner();
+				_remoteManager.RequestPlayerBasicOnly();
+				break;
+			case "BuyItem": case "SellItem": case "UseItem": case "MakeItem": case "OpenChest": case "OpenEventReward":
+				alchemyModel = FindObjectOfType<AlchemyModel>();
+				if(e.FunctionName == "MakeItem" && alchemyModel != null && result.ContainsKey("itemId"))
+					alchemyModel.UpdateAlchemyResultInfo(IntOf(result, "itemId"), IntOf(result, "amount"));
+				storeHouseModel = FindObjectOfType<StorehouseModel>();
+				mapLevelModel = FindObjectOfType<MapLevelModel>();
+				foreach(IDictionary<string, object> loot in Entries(result, "loots")){
+					if(e.FunctionName == "OpenChest" && storeHouseModel != null)
+						storeHouseModel.UpdateOpenChestInfo(Convert.ToString(loot["itemId"]), Convert.ToInt32(loot["amount"]));
+					if(e.FunctionName == "OpenEventReward" && mapLevelModel != null)
+						mapLevelModel.UpdateOpenRewardInfo(Convert.ToString(loot["itemId"]), Convert.ToInt32(loot["amount"]));
+				}
+				_remoteManager.RequestPlayerOwnedItem();
+				_remoteManager.RequestPlayerBasicOnly();
+				break;
+			case "RefreshMonsterInGeneral":
+				mythGateModel = FindObjectOfType<MythGateModel>();
+				List<string> offerIds = new List<string>();
+				List<bool> offerCanGets = new List<bool>();
+				foreach(IDictionary<string, object> offer in Entries(result, "result")){
+					offerIds.Add(Convert.ToString(offer["monsterId"]));
+					offerCanGets.Add(Convert.ToBoolean(offer["canGet"]));
+				}
+				if(mythGateModel != null && offerIds.Count >= 3)
+					mythGateModel.UpdateMythGate(offerIds, offerCanGets);
+				_remoteManager.RequestPlayerOwnedItem();
+				_remoteManager.RequestPlayerBasicOnly();
+				break;
+			case "TakOutMonster":
+				mythGateModel = FindObjectOfType<MythGateModel>();
+				if(mythGateModel != null)
+					mythGateModel.UpdateMythGateByTakeOut(PlayerPrefs.GetInt("TakeMonsterSwitch"));
+				_remoteManager.RequestPlayerOwnedMonster();
+				_remoteManager.RequestPlayerBasicOnly();
+				break;
+			case "AssignedSummon": case "CompleteQuest":
+				_remoteManager.RequestPlayerOwnedQuest();
+				_remoteManager.RequestPlayerOwnedItem();
+				_remoteManager.RequestPlayerOwnedMonster();
+				_remoteManager.RequestPlayerBasicOnly();
+				break;
+			case "DailyTaken":
+				RequestRewarded("DailyReward1", "DailyReward2");
+				_remoteManager.RequestPlayerBasicOnly();
+				break;
+			case "NewsTaken":
+				RequestRewarded("NewsReward1", "NewsReward2");
+				_remoteManager.RequestPlayerBasicOnly();
+				_remoteManager.RequestNews();
+				break;
+			case "CheckNews":
+				_remoteManager.RequestNews();
+				break;
+			case "TakeBox":
+				if(PlayerPrefs.GetString("NeedUpdateId") == "StoreHouse")
+					_remoteManager.RequestPlayerOwnedItem();
+				else if(PlayerPrefs.GetString("NeedUpdateId") == "Temple")
+					_remoteManager.RequestPlayerOwnedMonster();
+				_remoteManager.RequestDepositBox();
+				_remoteManager.RequestPlayerBasicOnly();
+				break;
+			case "takeTitle":
+				_remoteManager.RequestPlayerTitle();
+				_remoteManager.RequestPlayerOwnedItem();
+				_remoteManager.RequestPlayerBasicOnly();
+				break;
+			case "stageReset":
+				_remoteManager.RequestPlayerStageRecord();
+				_remoteManager.RequestPlayerBasicOnly();
+				break;
+			case "TakeLevelReward":
+				_remoteManager.RequestPlayerLevelRecord();
+				_remoteManager.RequestPlayerOwnedItem();
+				_remoteManager.RequestPlayerBasicOnly();
+				break;
+			case "MailLogin":
+				_remoteManager.userId = string.Empty;
+				Resign();
+				break;
+			case "MailLogout":
+				Resign();
+				break;
+			case "MailSet": case "SendReport": case "Revision": case "DataReset":
+				break;
+			default:
+				_remoteManager.RequestPlayerBasicOnly();
+				break;
+			}
+		}
+
+		// The results panel takes the server's level-ups and loot once it is up.
+		IEnumerator ReportBattleResult(IDictionary<string, object> result){
+			while(Application.loadedLevel == 2 && (serverDataUi = FindObjectOfType<ServerDataUI>()) == null)
+				yield return null;
+			if(serverDataUi == null)
+				yield break;
+			yield return null;
+			foreach(IDictionary<string, object> monster in Entries(result, "monsters"))
+				serverDataUi.GetMonsterLevelUpFromServer(Convert.ToString(monster["objectId"]), Convert.ToInt32(monster["level"]));
+			IList<object> loots = Entries(result, "loots");
+			foreach(IDictionary<string, object> loot in loots)
+				serverDataUi.GetStageLootFromServer(Convert.ToString(loot["itemId"]), Convert.ToInt32(loot["amount"]));
+			serverDataUi.UpdateLootItemDisplay(loots.Count);
+		}
+
+		void HandlePostNewsRetrieved(object sender, PostNewsRetrievedEventArgs e){
+			PostNewsCollection = e.PostNewsCollection;
+		}
+
+		void HandlePlayerNewsRetrieved(object sender, PlayerNewsRetrievedEventArgs e){
+			PlayerNewsCollection = e.PlayerNewsCollection;
+			newsModel = FindObjectOfType<NewsModel>();
+			if(newsModel != null)
+				newsModel.SetNews();
+		}
+
+		void HandleTopPlayerRetrieved(object sender, TopPlayerRetrievedEventArgs e){
+			StopDataLoadingCounter();
+			rankModel = FindObjectOfType<RankModel>();
+			if(rankModel != null)
+				rankModel.SetRank(e.TopPlayers);
 		}
 	}
 }

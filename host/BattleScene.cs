@@ -1,0 +1,341 @@
+// The Battle scene (build index 2) as its scene file would hold it: the pool manager, the battle manager with its
+// components, the HUD prefab, the EasyTouch manager and the prefabs (blank placeholders with the animator states and the
+// animation events their clips would hold).
+using System;
+using System.Collections.Generic;
+using UnityEngine;
+using PathologicalGames;
+
+namespace Host
+{
+    public static partial class Scenes
+    {
+        // Monster visual numbers by attack type (MonsterAndSummonerContext presets): Far 0, 5, 7; Magic 1, 6, 9; Charge 4, 11.
+        static readonly string[] BattleAttackEvent = {
+            "FarMonsterCreateSomething", "MagicMonsterCreateSomething", "NearMonsterAttackSomething", "NearMonsterAttackSomething",
+            "NearMonsterAttackSomething", "FarMonsterCreateSomething", "MagicMonsterCreateSomething", "FarMonsterCreateSomething",
+            "NearMonsterAttackSomething", "MagicMonsterCreateSomething", "NearMonsterAttackSomething", "NearMonsterAttackSomething",
+            "NearMonsterAttackSomething" };
+
+        static GameObject BattleNode(string name, GameObject parent, bool active = true)
+        {
+            GameObject go = new GameObject(name);
+            if (parent != null) go.transform.parent = parent.transform;
+            if (!active) go.SetActive(false);
+            return go;
+        }
+
+        static T BattleWidget<T>(string name, GameObject parent, bool active = true) where T : Component
+        {
+            return BattleNode(name, parent, active).AddComponent<T>();
+        }
+
+        static GameObject BattlePrefab(string name, params string[] children)
+        {
+            GameObject prefab = Engine.Prefab(name);
+            foreach (string child in children) BattleNode(child, prefab);
+            return prefab;
+        }
+
+        static List<GameObject> BattlePrefabs(string name, int count)
+        {
+            var list = new List<GameObject>();
+            for (int i = 0; i < count; i++) list.Add(BattlePrefab(name + " " + i));
+            return list;
+        }
+
+        static Animator BattleAnimator(GameObject go, params object[] states)
+        {
+            Animator animator = go.AddComponent<Animator>();
+            animator.AddState("Idle", 0f);
+            for (int i = 0; i < states.Length; i += 3)
+            {
+                string state = (string)states[i];
+                string ev = (string)states[i + 2];
+                animator.AddState(state, (float)states[i + 1], ev == null ? new AnimationEvent[0] : new[] { new AnimationEvent((float)states[i + 1] * 0.4f, ev) });
+                animator.AddTransition(state, state);
+            }
+            animator.AddTransition("Idle", "Idle");
+            return animator;
+        }
+
+        static Transform BattleHpBar(string name)
+        {
+            GameObject bar = BattlePrefab(name, "Font");
+            return bar.transform;
+        }
+
+        static GameObject BattleVisual(string name, Vector3 colliderSize, params string[] children)
+        {
+            GameObject visual = BattlePrefab(name, children);
+            visual.AddComponent<BoxCollider>().size = colliderSize;
+            visual.AddComponent<SkillAttack>();
+            return visual;
+        }
+
+        static GameObject BattleNumberVisual()
+        {
+            GameObject visual = BattlePrefab("Skill Hit Number");
+            for (int i = 0; i < 9; i++) BattleNode("Number " + i, visual).AddComponent<SpriteRenderer>();
+            return visual;
+        }
+
+        static Transform BattleHpDisplay()
+        {
+            HpProperty hpDisplay = BattlePrefab("Hp Display").AddComponent<HpProperty>();
+            for (int i = 0; i < 10; i++) hpDisplay.numberSpriteList.Add(new Sprite { name = "Number_" + i });
+            return hpDisplay.transform;
+        }
+
+        static Monster BattleMonsterPrefab()
+        {
+            GameObject prefab = BattlePrefab("Monster");
+            Monster monster = prefab.AddComponent<Monster>();
+            monster.enabled = false;
+            prefab.AddComponent<MonsterPreparation>();
+            prefab.AddComponent<MonsterSkillProperty>();
+            MonsterUI ui = prefab.AddComponent<MonsterUI>();
+            ui.hpReduceSpeed = 2f;
+            ui.hpDisplayPrefab = BattleHpDisplay();
+            ui.hpDisplayVisualPrefab.Add(BattleNumberVisual().transform);
+
+            monster.spearPrefab = BattlePrefab("Spear").AddComponent<ThrowObject>();
+            monster.magicPrefab = BattlePrefab("Magic Hit").AddComponent<EffectDestroySelf>();
+            GameObject skill = BattlePrefab("Skill Area");
+            skill.AddComponent<BoxCollider>().isTrigger = true;
+            monster.skillPrefab = skill.AddComponent<SkillProperty>();
+            monster.monsterAttackVisualPrefab = BattlePrefabs("Attack Visual", 13);
+            monster.monsterCommonSkillVisualPrefab = BattlePrefabs("Common Skill Visual", 13);
+            monster.monsterSkillVisualPrefab = BattlePrefabs("Skill Visual", 13);
+            monster.monsterUniqueSkillVisualPrefab = BattlePrefabs("Unique Skill Visual", 13);
+            monster.monsterRankVisualPrefab = BattlePrefabs("Rank Visual", 5);
+            return monster;
+        }
+
+        static GameObject BattleMonsterVisual(int number)
+        {
+            GameObject visual = BattleVisual("Monster Visual " + number, new Vector3(0.8f, 1f, 1f), "Progress Point", "Field Position", "Hit Point");
+            visual.transform.FindChild("Progress Point").localPosition = new Vector3(0f, 1f, 0f);
+            visual.transform.FindChild("Hit Point").localPosition = new Vector3(0.3f, 0.5f, 0f);
+            visual.AddComponent<FarMonsterAttack>();
+            BattleAnimator(visual, "Walk", 0f, null, "Run", 0f, null, "Attack", 0.6f, BattleAttackEvent[number],
+                "Skill", 1f, "PlaySkillFinish", "Skill2", 1f, "PlaySkillFinish", "Hit", 0.3f, null, "Hit Lite", 0.2f, null, "Die", 0f, null);
+            return visual;
+        }
+
+        static Summoner BattleSummonerPrefab()
+        {
+            GameObject prefab = BattlePrefab("Summoner");
+            Summoner summoner = prefab.AddComponent<Summoner>();
+            summoner.enabled = false;
+            summoner.waitTimeToSingMagic = 1f;
+            prefab.AddComponent<SummonerProperty>();
+            SummonerUI ui = prefab.AddComponent<SummonerUI>();
+            ui.hpDisplayPrefab = BattleHpDisplay();
+            ui.hpDisplayVisualPrefab.Add(BattleNumberVisual().transform);
+            summoner.witchEffectPrefab = BattlePrefab("Witch Effect").AddComponent<ThrowObject>();
+            summoner.witchVisualEffectPrefab = BattlePrefabs("Witch Visual Effect", 3);
+            return summoner;
+        }
+
+        static List<GameObject> BattleSummonerVisuals(string side)
+        {
+            var list = new List<GameObject>();
+            for (int i = 0; i < 6; i++)
+            {
+                GameObject visual = BattleVisual(side + " Summoner Visual " + i, new Vector3(0.4f, 0.6f, 1f), "Progress Point");
+                BattleAnimator(visual, "Walk", 0f, null, "Magic", 1f, "PlaySkillFinish", "Hit", 0.3f, null, "Die", 0f, null);
+                list.Add(visual);
+            }
+            return list;
+        }
+
+        static MagicCircle BattleMagicCirclePrefab()
+        {
+            GameObject prefab = BattlePrefab("Magic Circle");
+            MagicCircle circle = prefab.AddComponent<MagicCircle>();
+            circle.animator = BattleAnimator(prefab, "Open Magic Circle", 0f, null);
+            prefab.AddComponent<MagicCircleUI>();
+            return circle;
+        }
+
+        static Transform BattleTeamPositions()
+        {
+            GameObject positions = BattlePrefab("Team Position");
+            for (int i = 0; i < 12; i++)
+            {
+                float angle = i * Mathf.PI * 2f / 12f;
+                BattleNode("Position " + i, positions).transform.localPosition = new Vector3(Mathf.Cos(angle) * 0.45f, Mathf.Sin(angle) * 0.3f, 0f);
+            }
+            return positions.transform;
+        }
+
+        static GameObject BattleHud()
+        {
+            GameObject hud = BattlePrefab("HUD - Battle");
+            BattleUI ui = hud.AddComponent<BattleUI>();
+
+            GameObject start = BattleNode("GamePlayStartAll", hud);
+            ui.gamePlayStartAll = start;
+            ui.allyAtt = BattleWidget<UILabel>("AllyAtt", start);
+            ui.opponentAtt = BattleWidget<UILabel>("OpponentAtt", start);
+            ui.autoStartSprite = BattleNode("AutoStart", start, false);
+            ui.autoStartCount = BattleWidget<UILabel>("AutoStartCount", start);
+            ui.autoStartCount.text = "3";
+            ui.MultiWaveAttackGroup = BattleNode("MultiWaveAttackGroup", start, false);
+            ui.MultiWaveAttackCount = BattleWidget<UILabel>("Count", ui.MultiWaveAttackGroup);
+
+            GameObject play = BattleNode("GamePlayAll", hud, false);
+            ui.gamePlayAll = play;
+            ui.timeUI = BattleWidget<UILabel>("Time", play);
+            ui.battleTimeProgressUI = BattleWidget<UISlider>("BattleTimeProgress", play);
+            ui.battleTimeEndWarningUI = BattleNode("BattleTimeEndWarning", play, false);
+            ui.allyHpBarUI = BattleWidget<UISlider>("AllyHpBar", play);
+            ui.opponentHpBarUI = BattleWidget<UISlider>("OpponentHpBar", play);
+            ui.allyHpMaxUI = BattleWidget<UILabel>("AllyHpMax", play);
+            ui.allyHpCurrentUI = BattleWidget<UILabel>("AllyHpCurrent", play);
+            ui.allyHpPercent = BattleWidget<UILabel>("AllyHpPercent", play);
+            ui.opponentHpMaxUI = BattleWidget<UILabel>("OpponentHpMax", play);
+            ui.opponentHpCurrentUI = BattleWidget<UILabel>("OpponentHpCurrent", play);
+            ui.rank01Line = BattleNode("Rank01Line", play);
+            ui.rank02Line = BattleNode("Rank02Line", play);
+            ui.rank03Line = BattleNode("Rank03Line", play);
+            ui.tempoSprite = BattleWidget<UISprite>("Tempo", play);
+            ui.tempoSprite.spriteName = "Speed 1X";
+            ui.tempo6xGlow = BattleNode("Tempo6xGlow", play, false);
+            ui.playerCaptainIcon01 = BattleWidget<UISprite>("PlayerCaptainIcon01", play, false);
+            ui.playerCaptainIcon02 = BattleWidget<UISprite>("PlayerCaptainIcon02", play, false);
+            ui.enemyCaptainIcon01 = BattleWidget<UISprite>("EnemyCaptainIcon01", play, false);
+            ui.enemyCaptainIcon02 = BattleWidget<UISprite>("EnemyCaptainIcon02", play, false);
+
+            ui.startVisual = BattleNode("StartVisual", hud, false);
+            ui.winVisual = BattleNode("WinVisual", hud, false);
+            ui.loseVisual = BattleNode("LoseVisual", hud, false);
+            ui.resumeAll = BattleNode("ResumeAll", hud, false);
+            ui.gamePlayResultLose = BattleNode("GamePlayResultLose", hud, false);
+
+            GameObject result = BattleNode("GamePlayResultAll", hud, false);
+            ui.gamePlayResultAll = result;
+            ui.timeUIResult = BattleWidget<UILabel>("TimeResult", result);
+            ui.star01 = BattleNode("Star01", result, false);
+            ui.star02 = BattleNode("Star02", result, false);
+            ui.star03 = BattleNode("Star03", result, false);
+            ui.gamePlayResultPrestige = BattleNode("GamePlayResultPrestige", result, false);
+            ui.gamePlayResultReward = BattleNode("GamePlayResultReward", result);
+            ui.gamePlayResultMonster = BattleNode("GamePlayResultMonster", result, false);
+
+            ServerDataUI data = hud.AddComponent<ServerDataUI>();
+            data.gamePlayResultPrestige = ui.gamePlayResultPrestige;
+            data.gamePlayResultReward = ui.gamePlayResultReward;
+            data.gamePlayResultMonster = ui.gamePlayResultMonster;
+            GameObject names = BattleNode("Names", result);
+            data.enemyName = BattleWidget<UILabel>("EnemyName", names);
+            data.enemyName2 = BattleWidget<UILabel>("EnemyName2", names);
+            data.enemyNameKey = BattleWidget<UILabel>("EnemyNameKey", names);
+            data.enemyNameKey2 = BattleWidget<UILabel>("EnemyNameKey2", names);
+            data.enemyFlag = BattleWidget<UISprite>("EnemyFlag", names);
+            data.enemyFlag2 = BattleWidget<UISprite>("EnemyFlag2", names);
+            data.playerName = BattleWidget<UILabel>("PlayerName", names);
+            data.playerName2 = BattleWidget<UILabel>("PlayerName2", names);
+            data.playerFlag = BattleWidget<UISprite>("PlayerFlag", names);
+            data.playerFlag2 = BattleWidget<UISprite>("PlayerFlag2", names);
+            GameObject reward = ui.gamePlayResultReward;
+            data.basicExp = BattleNode("BasicExp", reward);
+            data.basicGold = BattleNode("BasicGold", reward);
+            data.basicSummonItem = BattleNode("BasicSummonItem", reward);
+            data.prestigeExp = BattleWidget<UILabel>("PrestigeExp", reward);
+            data.prestigeExpIcon = BattleWidget<UISprite>("PrestigeExpIcon", reward);
+            data.monsterExp = BattleWidget<UILabel>("MonsterExp", data.basicExp);
+            data.stageMoney = BattleWidget<UILabel>("StageMoney", data.basicGold);
+            data.dailyMonsterLootItem = BattleWidget<UILabel>("DailyMonsterLootItem", data.basicSummonItem);
+            data.royalPrivilegeGold = BattleWidget<UILabel>("RoyalPrivilegeGold", reward);
+            data.royalPrivilegeCrystal = BattleWidget<UILabel>("RoyalPrivilegeCrystal", reward);
+            data.scrollViewPanelLootItem = BattleWidget<UIPanel>("LootScrollView", reward);
+            data.lootGrid = BattleWidget<UIGrid>("LootGrid", data.scrollViewPanelLootItem.gameObject);
+            data.lootGridChild = BattlePrefab("Loot Item", "Loot", "Amount", "Frame", "Rank", "LootSub");
+            foreach (string part in new[] { "Loot", "Frame", "Rank", "LootSub" }) data.lootGridChild.transform.FindChild(part).gameObject.AddComponent<UISprite>();
+            data.lootGridChild.transform.FindChild("Amount").gameObject.AddComponent<UILabel>();
+            GameObject prestige = ui.gamePlayResultPrestige;
+            data.prestigeAll = BattleNode("PrestigeAll", prestige);
+            data.apAll = BattleNode("ApAll", prestige);
+            data.summonerLevelAll = BattleNode("SummonerLevelAll", prestige);
+            data.monsterMaxAll = BattleNode("MonsterMaxAll", prestige);
+            data.formationMaxAll = BattleNode("FormationMaxAll", prestige);
+            data.prestigeInfo = BattleWidget<UILabel>("PrestigeInfo", data.prestigeAll);
+            data.apInfo = BattleWidget<UILabel>("ApInfo", data.apAll);
+            data.summonerLevelInfo = BattleWidget<UILabel>("SummonerLevelInfo", data.summonerLevelAll);
+            data.monsterMaxInfo = BattleWidget<UILabel>("MonsterMaxInfo", data.monsterMaxAll);
+            data.formationMaxInfo = BattleWidget<UILabel>("FormationMaxInfo", data.formationMaxAll);
+            data.allMonsterIcon = BattleWidget<UITable>("AllMonsterIcon", ui.gamePlayResultMonster);
+            GameObject icon = BattlePrefab("Monster Icon");
+            MonsterIconTemplate template = icon.AddComponent<MonsterIconTemplate>();
+            template.iconGameObject = BattleNode("Icon", icon, false);
+            template.iconSprite = template.iconGameObject.AddComponent<UISprite>();
+            template.levelGameObject = BattleNode("Level", icon, false);
+            template.levelString = template.levelGameObject.AddComponent<UILabel>();
+            template.levelUpGameObject = BattleNode("LevelUp", icon, false);
+            template.levelUpString = template.levelUpGameObject.AddComponent<UILabel>();
+            data.allMonsterIconChild = template;
+            data.replayButton = BattleNode("ReplayButton", result);
+            data.returnCampButton = BattleNode("ReturnCampButton", result);
+            data.prestigeButton = BattleNode("PrestigeButton", result, false);
+            data.prestigeButton2 = BattleNode("PrestigeButton2", result, false);
+            data.MultiWaveAttackGroup = BattleNode("MultiWaveAttackGroup", result, false);
+            data.MultiWaveAttackCount = BattleWidget<UILabel>("Count", data.MultiWaveAttackGroup);
+            return hud;
+        }
+
+        static int BattleLevel(string variable)
+        {
+            return int.TryParse(Environment.GetEnvironmentVariable(variable), out int level) ? level : 30;
+        }
+
+        static void BuildBattle()
+        {
+            GameObject poolObject = new GameObject("PoolManager") { tag = "PoolManager" };
+            GamePlayPoolManager pools = poolObject.AddComponent<GamePlayPoolManager>();
+            pools.RefMonsterPool = BattleWidget<SpawnPool>("MonsterPool", poolObject);
+            pools.RefSummonerPool = BattleWidget<SpawnPool>("SummonerPool", poolObject);
+            pools.RefEffectPool = BattleWidget<SpawnPool>("EffectPool", poolObject);
+            pools.RefOtherPool = BattleWidget<SpawnPool>("OtherPool", poolObject);
+
+            new GameObject("EasyTouchManager") { tag = "EasyTouchManager" };
+
+            GameObject battle = new GameObject("BattleManager") { tag = "BattleManager" };
+            MagicCircleManager circles = battle.AddComponent<MagicCircleManager>();
+            SetMagicCircleValue setCircles = battle.AddComponent<SetMagicCircleValue>();
+            BattleContext context = battle.AddComponent<BattleContext>();
+            SetMonsterValue setMonsters = battle.AddComponent<SetMonsterValue>();
+            SummonerManager summoners = battle.AddComponent<SummonerManager>();
+            SetSummonerValue setSummoners = battle.AddComponent<SetSummonerValue>();
+            CreateAll createAll = battle.AddComponent<CreateAll>();
+
+            context.RefMagicCircleManager = circles;
+            context.RefSummonerManager = summoners;
+            context.RefGamePlayPoolManager = pools;
+            context.HUDPrefabe = BattleHud();
+            summoners.RefBattleContext = context;
+            summoners.RefMagicCircleManager = circles;
+            summoners.RefGamePlayPoolManager = pools;
+
+            setCircles.magicCirclePrefab = BattleMagicCirclePrefab();
+            setCircles.magicCircleVisualPrefab = new List<Transform> { BattlePrefab("Ally Magic Circle Visual").transform, BattlePrefab("Opponent Magic Circle Visual").transform };
+            setCircles.magicCircleChildPositionPrefab = BattleTeamPositions();
+
+            setMonsters.monsterPrefab = BattleMonsterPrefab();
+            for (int i = 0; i < 13; i++) setMonsters.monsterVisual.Add(BattleMonsterVisual(i));
+            setMonsters.hpBarVisual = new List<Transform> { BattleHpBar("Ally Monster Hp Bar"), BattleHpBar("Opponent Monster Hp Bar") };
+
+            setSummoners.summonerPrefab = BattleSummonerPrefab();
+            setSummoners.allySummonerVisualPrefab = BattleSummonerVisuals("Ally");
+            setSummoners.opponentSummonerVisualPrefab = BattleSummonerVisuals("Opponent");
+            setSummoners.hpBarVisual = new List<Transform> { BattleHpBar("Ally Summoner Hp Bar"), BattleHpBar("Opponent Summoner Hp Bar") };
+
+            createAll.RefSetMagicCircleValue = setCircles;
+            createAll.RefSetMonsterValue = setMonsters;
+            createAll.RefSetSummonerValue = setSummoners;
+            createAll.playerLv = BattleLevel("GAME_PLAYER_LV");
+            createAll.enemyLv = BattleLevel("GAME_ENEMY_LV");
+        }
+    }
+}

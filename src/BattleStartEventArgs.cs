@@ -1,0 +1,8 @@
+using System;
+
+public class BattleStartEventArgs : EventArgs
+{
+	public BattleStartEventArgs()
+	{ }
+	public bool IsBattleStart { get; set; }
+}

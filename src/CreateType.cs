@@ -1,0 +1,5 @@
+public enum CreateType
+{
+	Monster,
+	Summoner
+}

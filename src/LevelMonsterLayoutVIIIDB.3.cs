@@ -1,0 +1,9 @@
+using System.Collections.Generic;
+
+public partial class LevelMonsterLayoutVIIIDB : GoogleDBTable
+{
+	/// <summary>
+	/// The level 8 rows are not in the first commit, so the table ships empty.
+	/// </summary>
+	private static Dictionary<LevelMonsterLayoutVIIIDBID, LevelMonsterLayoutVIIIDB> _db = new Dictionary<LevelMonsterLayoutVIIIDBID, LevelMonsterLayoutVIIIDB>();
+}

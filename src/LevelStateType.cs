@@ -1,0 +1,5 @@
+public enum LevelStateType
+{
+	NONE = 0,
+	EVENT = 1
+}

@@ -1,0 +1,12 @@
+using System.Collections.Generic;
+
+public partial class MonsterSkillAbilityDB : GoogleDBTable
+{
+    /// <summary>
+    /// The skill rows are not in the first commit, so the table ships empty.
+    /// </summary>
+    static MonsterSkillAbilityDB()
+    {
+        _db = new Dictionary<MonsterSkillAbilityDB.MonsterSkillAbilityDBID, MonsterSkillAbilityDB>();
+    }
+}

@@ -1,0 +1,7 @@
+public enum MonsterType
+{
+	Near,
+	Far,
+	Charge,
+	Magic
+}

@@ -1,0 +1,5 @@
+namespace NordeLin.Common {
+    public interface ICommand {
+        void Execute();
+    }
+}

@@ -1,0 +1,8 @@
+namespace NordeLin.Data
+{
+	public enum ECurrency
+	{
+		Gold,
+		Crystal
+	}
+}

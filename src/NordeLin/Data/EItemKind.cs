@@ -1,0 +1,12 @@
+namespace NordeLin.Data
+{
+	public enum EItemKind
+	{
+		None = 0,
+		Gear = 2,	// StorehouseHudContext selects gear by Select(2, 0)
+		Normal,
+		Chest,
+		Raw,
+		Potion
+	}
+}

@@ -1,0 +1,9 @@
+namespace NordeLin.Data
+{
+	public enum ESkillKind
+	{
+		Support,
+		Attack,
+		Special
+	}
+}

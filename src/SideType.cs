@@ -1,0 +1,5 @@
+public enum SideType
+{
+	Ally = 0,
+	Opponent = 1
+}

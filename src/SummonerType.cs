@@ -1,0 +1,6 @@
+public enum SummonerType
+{
+	Warlock,
+	Sorcerer,
+	Shaman
+}
