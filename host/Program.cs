@@ -55,7 +55,7 @@ namespace Host
                         Engine.Flush();
                         break;
                     case "call": Call(args[0], args.Skip(1).ToArray()); break;
-                    case "show": Show(Resolve(args[0], false, out _)); break;
+                    case "show": Show(Resolve(args[0], false, out _), 4); break;
                     case "action": Action(args[0], args.Skip(1)); break;
                     case "prefs":
                         foreach (string key in args) Engine.Print(key + " = " + (PlayerPrefs.Peek(key) is object v ? Format(v) : "(none)"));
@@ -157,7 +157,7 @@ namespace Host
                 catch (FormatException) { continue; }
                 catch (ArgumentException) { continue; }
                 object result = m.Invoke(inst, values);
-                if (m.ReturnType != typeof(void)) Show(result);
+                if (m.ReturnType != typeof(void)) Show(result, 2);
                 return;
             }
             throw new MissingMethodException(t.Name, name + "/" + args.Length);
@@ -194,16 +194,20 @@ namespace Host
                 else fsm = Convert(value, f.FieldType);
                 f.SetValue(action, fsm);
             }
+            // The FSM binds every variable field: one left unset gets a fresh variable.
+            var vars = t.GetFields(BindingFlags.Instance | BindingFlags.Public).Where(f => f.FieldType.GetProperty("Value") != null).ToList();
+            foreach (FieldInfo f in vars) if (f.GetValue(action) == null) f.SetValue(action, Activator.CreateInstance(f.FieldType));
             t.GetMethod("OnEnter").Invoke(action, null);
             object finished = (object)t.GetProperty("Finished")?.GetValue(action) ?? t.GetField("Finished")?.GetValue(action);
             if (finished is bool b) Engine.Print(name + (b ? " finished" : " not finished"));
+            foreach (FieldInfo f in vars) Engine.Print("  " + f.Name + " = " + Format(f.FieldType.GetProperty("Value").GetValue(f.GetValue(action))));
         }
 
         // ---------- printing ----------
-        static void Show(object value)
+        static void Show(object value, int depth)
         {
             if (value is Component c && c) Engine.Print(c.ToString());
-            foreach (string line in Describe(value, value is Component ? 1 : 0, 3)) Engine.Print(line);
+            foreach (string line in Describe(value, value is Component ? 1 : 0, depth)) Engine.Print(line);
         }
 
         static bool Scalar(object v)

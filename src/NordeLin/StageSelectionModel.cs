@@ -137,7 +137,7 @@ namespace NordeLin
 
             // FillInData writes reward items 0 to 2 through GetItem, so at least three items must
             // exist before it runs.
-            for (int i = 0; i < 3; i++)
+            for (int i = hudLevelRewardInfos.Count; i < 3; i++)
             {
                 LevelRewardItem levelReward = new LevelRewardItem();
                 hudLevelRewardInfos.Add(levelReward);

@@ -20,16 +20,11 @@ namespace UnityEngine
         public Color color = Color.white;
     }
 
-    public sealed class WWW : System.IDisposable
+    public sealed class WWW
     {
-        public WWW(string url) { this.url = url; }
-        public string url { get; private set; }
+        public WWW(string url) { }
         public bool isDone { get { return true; } }
-        public string error { get { return null; } }
-        public string text { get { return ""; } }
-        public byte[] bytes { get { return new byte[0]; } }
         public Texture2D texture { get { return new Texture2D(2, 2); } }
         public void LoadImageIntoTexture(Texture2D tex) { }
-        public void Dispose() { }
     }
 }

@@ -32,7 +32,6 @@ namespace UnityEngine
         static bool inFrame;
         internal static int frame, loadedLevel;
         internal static string loadedLevelName = "";
-        internal static readonly Stopwatch clock = Stopwatch.StartNew();
 
         class InvokeEntry { public MonoBehaviour owner; public string name; public double due; public Object destroyTarget; }
 
@@ -132,7 +131,6 @@ namespace UnityEngine
                     try { a(); } catch (Exception e) { PrintException(e); }
                 Time.deltaTime = FrameSeconds * Time.timeScale;
                 Time.now += Time.deltaTime;
-                Time.frameCount = frame;
                 List<MonoBehaviour> all = Behaviours();
                 foreach (MonoBehaviour mb in all)
                     if (!mb.started && Runs(mb))

@@ -11,8 +11,6 @@ namespace UnityEngine
         public static float time { get { return (float)now; } }
         public static float deltaTime { get; internal set; } = Engine.FrameSeconds;
         public static float timeScale { get; set; } = 1f;
-        public static int frameCount { get; internal set; }
-        public static float realtimeSinceStartup { get { return (float)Engine.clock.Elapsed.TotalSeconds; } }
     }
 
     public static class PlayerPrefs
