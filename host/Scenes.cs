@@ -38,7 +38,9 @@ namespace Host
             Manager("DataManager", typeof(NordeLin.Common.DataManager), typeof(NordeLin.Common.KeepAliveAcrossScene));
             Manager("LoomManager", typeof(NordeLin.Common.LoomManager), typeof(NordeLin.Common.KeepAliveAcrossScene));
             Manager("FBManager", typeof(NordeLin.Common.FBManager), typeof(NordeLin.Common.KeepAliveAcrossScene));
-            Manager("IABManager", typeof(IABManager), typeof(IABEventListener), typeof(NordeLin.Common.KeepAliveAcrossScene));
+            IABEventListener iab = Manager("IABManager", typeof(IABManager), typeof(IABEventListener), typeof(NordeLin.Common.KeepAliveAcrossScene)).GetComponent<IABEventListener>();
+            iab.priceList = new System.Collections.Generic.List<UILabel>();
+            for (int i = 0; i < 6; i++) { var price = new GameObject("Price " + i); price.transform.parent = iab.transform; iab.priceList.Add(price.AddComponent<UILabel>()); }
             Manager("QuitChecker", typeof(QuitChecker), typeof(NordeLin.Common.KeepAliveAcrossScene));
         }
     }

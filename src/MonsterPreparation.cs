@@ -242,8 +242,6 @@ public class MonsterPreparation : MonoBehaviour {
 			critDamage = 0.0f;
 			if(_hit <= enemyLucky && _hit > 0)
 			{
-				// critDamage is only set here, so a non-crit hit keeps the previous hit's
-				// critDamage.
 				critDamage = damage * critDamageTime;
 			}
 		}

@@ -143,8 +143,8 @@ namespace NordeLin
             }
 
             var captainAttackUnitInfos = HudContext.CaptainAttackUnitInfos;
-            // Adds one captain slot on every rebuild; FillInData only ever uses item 0.
-            AddOrRemoveAttackUnitInfoPlaceHolder(captainAttackUnitInfos, 1);
+            // One captain slot; FillInData only ever uses item 0.
+            AddOrRemoveAttackUnitInfoPlaceHolder(captainAttackUnitInfos, 1 - captainAttackUnitInfos.Count);
 
             FillInData();
         }

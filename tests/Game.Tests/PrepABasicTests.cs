@@ -112,9 +112,10 @@ namespace Game.Tests
         public void MailAccountAndFeedbackGoThroughOptionModel()
         {
             Play(before: () => PlayerPrefs.SetString("Version", "1.0.0"));
-            Do("action SignUp EMailAddress=a@b.c PassWord=secret", "action SignIn EMailAddress=a@b.c PassWord=secret");
-            Assert.True(Logged("[Parse] log in a@b.c ok"));
+            Do("action SignUp EMailAddress=a@b.c PassWord=secret");
+            Do("action SignIn EMailAddress=a@b.c PassWord=secret");
             Assert.True(Engine.RunUntil(() => CountLogged("HUDM/ DataReady") == 2, 10));
+            Assert.True(Logged("[Parse] log in a@b.c ok"));
             Do("action SendMail TypeText=Other EMailText=a@b.c", "action SendMail TypeText=ForgetLoginWord EMailText=a@b.c",
                "action SubmitFeedback IssueType=2 IssueText=hello EMailText=a@b.c", "action SignOut");
             Assert.Equal(1, CountLogged("[Parse] password reset mail to a@b.c"));

@@ -40,6 +40,7 @@ namespace Game.Tests
             Assert.True(SentCall("AdjustMonsterFormation", "{\"formation\":{\"mon06\":1,\"mon01\":7,\"mon03\":8,\"mon04\":12}"));
             Do("action AssignCaptain AssignedFormationIndex=8", "call FormationModel.formationViewModel.HudContext.Deploy");
             Assert.True(SentCall("SetMonsterMark", "{\"monsterId\":\"mon03\",\"oldMonsterId\":\"mon01\",\"mark\":1"));
+            Assert.Equal(1, Formation.CaptainAttackUnitInfos.Count);
         }
 
         [Fact]

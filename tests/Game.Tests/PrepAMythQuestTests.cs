@@ -31,6 +31,7 @@ namespace Game.Tests
             Do("call " + Offers + "[0].TakeOut", "call " + Offers + "[1].TakeOutByGold", "action RefreshDailyMonster MythGateModel=MythGateModel");
             Assert.True(SentCall("TakOutMonster", "{\"index\":0,\"currency\":\"crystal\"") && SentCall("TakOutMonster", "{\"index\":1,\"currency\":\"gold\""));
             Assert.True(SentCall("RefreshMonsterInGeneral", "{\"index\":0"));
+            Assert.Equal(3, Myth.UncontractedMonsterInfos.GetItem(0).Rank);
             Run("call MythGateModel.mythGateViewModel.HudContext.SetMonsterOrder");
             Assert.True(Myth.MonsterOrderInfos.Count > 0);
             Do("action MonsterOrderSummon MonsterId=104 NeedCrystal=900 NeedItemId=22410 OwnItemAmount=1");
@@ -48,7 +49,7 @@ namespace Game.Tests
             int sent = Sent();
             Do("call " + Offers + "[0].TakeOut", "call " + Offers + "[0].TakeOutByGold",
                "action MonsterOrderSummon MonsterId=104 NeedCrystal=900 NeedItemId=22410 OwnItemAmount=1",
-               "action MonsterOrderSummon MonsterId=102 NeedCrystal=0 NeedItemId=22410 OwnItemAmount=0");
+               "action MonsterOrderSummon MonsterId=104 NeedCrystal=0 NeedItemId=22410 OwnItemAmount=0");
             Assert.Equal(sent, Sent());
         }
 

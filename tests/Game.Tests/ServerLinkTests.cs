@@ -68,11 +68,8 @@ namespace Game.Tests
             var items = Data.PlayerOwnedItemCollection;
             Run("call TempleModel.UseBook mon01 itm10 15 0 102");
             Assert.True(Logged("[Parse] cloud ItemAddExp {\"monsterId\":\"mon01\",\"itemId\":\"itm10\",\"errorOrder\":0}"));
-            Run("frames 2");
-            Assert.NotSame(monsters, Data.PlayerOwnedMonsterCollection);
-            Assert.NotSame(items, Data.PlayerOwnedItemCollection);
             var levelUp = UnityEngine.Object.FindObjectOfType<TempleModel>().templeViewModel.HudContext.MonsterLevelUpInfo;
-            Assert.Equal(1, levelUp.Count);
+            Assert.True(Engine.RunUntil(() => levelUp.Count == 1 && items != Data.PlayerOwnedItemCollection && monsters != Data.PlayerOwnedMonsterCollection, 2));
             Assert.Equal(16, levelUp.GetItem(0).Level);
             Assert.Equal("[FSM] BroadcastEvent \"[G] HUD/ Common/ LoadingM/ DataLoading\" BoolData=False", Lines().Last(l => l.Contains("DataLoading")));
         }

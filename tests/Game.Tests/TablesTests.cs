@@ -102,6 +102,7 @@ namespace Game.Tests
             Assert.Equal(99999, dm.GetExtraBonusAll(1).Bonus1ID);
             Assert.Equal(Enumerable.Range(301, 7), dm.GetClassTitleList(3).Select(x => x.ClassID));
             Assert.Equal(5, dm.GetClassTitleAll(101).RewardList.Count);
+            Assert.Equal(0, dm.GetClassTitleAll(0).Privilege1Value);
             Assert.Equal(99999, dm.GetQuestAll(99, 0).RewardList[0].LootId);
             var recipe = dm.GetRecipeAll(42111);
             Assert.Equal(new[] { 12, 4 }, new[] { recipe.RequireItemList.Count, recipe.CanGetItemList.Count });

@@ -168,9 +168,10 @@ namespace NordeLin.Common {
             return Fill<FlagInfoClient>(FlagInfoDB.db.Values.FirstOrDefault(x => x.FlagIndex == flagIndex));
         }
 
+        // The privilege screens look up title 0 when the player holds no title of a family: it grants nothing.
         public ClassTitleClient GetClassTitleAll(int classId) {
             var row = ClassTitleDB.db.Values.FirstOrDefault(x => x.ClassID == classId);
-            return Fill<ClassTitleClient>(row, c => c.RewardList = Loots(row, "Reward{0}", 5));
+            return Fill<ClassTitleClient>(row, c => c.RewardList = Loots(row, "Reward{0}", 5)) ?? new ClassTitleClient();
         }
 
         // A family's titles (1xx, 2xx, ...) in id order.
