@@ -39,14 +39,12 @@ namespace Game.Tests
 
         static string PlayerJson([CallerFilePath] string here = "")
         {
-            // monster 122 has no battle visual (VisualIndex 99): the example's third formation monster is taken as 132
-            return File.ReadAllText(Path.Combine(Path.GetDirectoryName(here), "../../host/data/player.json")).Replace("\"theId\": \"122\"", "\"theId\": \"132\"");
+            return File.ReadAllText(Path.Combine(Path.GetDirectoryName(here), "../../host/data/player.json"));
         }
 
         void LogIn()
         {
             Start(0, PlayerJson(), "device-0001");
-            ParseServer.Load(Environment.GetEnvironmentVariable("PARSE_DATA"));
             Assert.True(Engine.RunUntil(() => Logged("[G] HUD/ Preparation/ HUDM/ DataReady"), 10));
         }
 

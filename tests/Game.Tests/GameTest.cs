@@ -22,6 +22,7 @@ namespace Game.Tests
                 File.WriteAllText(dataFile, parseDataJson);
             }
             Environment.SetEnvironmentVariable("PARSE_DATA", dataFile);
+            Parse.ParseServer.Load(dataFile);
             Engine.DeviceId = deviceId;
             Scenes.Start(scene);
         }

@@ -72,6 +72,11 @@ namespace Game.Tests
             Assert.True(SentCall("OpenChest", "{\"chestId\":\"itm30\",\"keyId\":\"itm31\""));
             Assert.Equal("Short Claw", Storehouse.ChestGotInfo.GetItem(0).Name);
             Assert.Equal(2000, Storehouse.ChestGotInfo.GetItem(1).Amount);
+            CloseOpenChestAnimation chestAnimation = Find<CloseOpenChestAnimation>();
+            chestAnimation.GetComponent<Animator>().Play("OpenChest");
+            Engine.Seconds(2);
+            Assert.True(Logged("[G] HUD/ Preparation/ StoreHouse/ OpenChestAnimationConfirm"));
+            Assert.False(chestAnimation.Target.activeSelf);
             ItemRow("28110").UseItem();
             Engine.Seconds(1);
             Assert.True(SentCall("UseItem", "{\"itemId\":\"itm17\""));
@@ -104,6 +109,9 @@ namespace Game.Tests
             Assert.True(Logged("[G] HUD/ Preparation/ Alchemy/ RefineOK") && SentCall("MakeItem", "{\"recipeId\":42111}"));
             Assert.Equal(1, Alchemy.ResultInfo.Count);
             Assert.True(Logged("[G] HUD/ Preparation/ Alchemy/ RefineConfirm"));
+            Find<CloseAlchemyAnimation>().GetComponent<Animator>().Play("Refine");
+            Engine.Seconds(2);
+            Assert.True(Logged("[G] HUD/ Preparation/ Alchemy/ CloseAlchemyAnimation"));
         }
 
         [Fact]

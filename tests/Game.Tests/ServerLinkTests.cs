@@ -25,7 +25,6 @@ namespace Game.Tests
         void LogIn(string deviceId = "device-0001")
         {
             Start(0, PlayerJson(), deviceId);
-            ParseServer.Load(Environment.GetEnvironmentVariable("PARSE_DATA"));
             Assert.True(Engine.RunUntil(() => Logged(DataReady), 10));
         }
 

@@ -172,6 +172,7 @@ namespace NordeLin.Common {
 				}
 
 			}else if(level == 2){
+				NotifyToUnregister();
 			}
         }
 				
