@@ -3,7 +3,6 @@ using System.IO;
 using System.Linq;
 using System.Runtime.CompilerServices;
 using Newtonsoft.Json.Linq;
-using Parse;
 using UnityEngine;
 using Xunit;
 
@@ -25,7 +24,6 @@ namespace Game.Tests
             JObject data = JObject.Parse(File.ReadAllText(PlayerFile()));
             if (patch != null) patch(data);
             Start(0, data.ToString(), "device-0001");
-            ParseServer.Load(Environment.GetEnvironmentVariable("PARSE_DATA"));
             if (before != null) before();
             Assert.True(Engine.RunUntil(() => Logged("[G] HUD/ Preparation/ HUDM/ DataReady"), 20));
             Engine.Seconds(0.5f);

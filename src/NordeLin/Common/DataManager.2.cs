@@ -157,7 +157,7 @@ namespace NordeLin.Common {
         }
 
         public SummonerArrayUpgradeClient GetSummonerArrayUpgradeAll(int summonerId, int currentSize) {
-            return Fill<SummonerArrayUpgradeClient>(SummonerArrayUpgradeDB.db.Values.FirstOrDefault(x => x.SummonerID == summonerId && x.CurrentSize == currentSize));
+            return Fill<SummonerArrayUpgradeClient>(SummonerArrayUpgradeDB.db.Values.FirstOrDefault(x => x.SummonerID == summonerId && x.CurrentSize == currentSize)) ?? new SummonerArrayUpgradeClient();
         }
 
         public LegionClient GetLegionAll(int legionLevel) {
