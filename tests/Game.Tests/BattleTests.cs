@@ -17,7 +17,6 @@ namespace Game.Tests
         BattleUI ui;
         int? star;
 
-        static T Find<T>() where T : UObject { return UObject.FindObjectOfType<T>(); }
 
         void StartBattle(int playerLv, int enemyLv)
         {
@@ -35,11 +34,6 @@ namespace Game.Tests
             ui = Find<BattleUI>();
             star = null;
             context.BattleOver += (s, e) => star = e.BattleResultStar;
-        }
-
-        static string PlayerJson([CallerFilePath] string here = "")
-        {
-            return File.ReadAllText(Path.Combine(Path.GetDirectoryName(here), "../../host/data/player.json"));
         }
 
         void LogIn()

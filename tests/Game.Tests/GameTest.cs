@@ -1,6 +1,7 @@
 using System;
 using System.IO;
 using System.Linq;
+using System.Runtime.CompilerServices;
 using Host;
 using UnityEngine;
 using Xunit;
@@ -26,6 +27,14 @@ namespace Game.Tests
             Engine.DeviceId = deviceId;
             Scenes.Start(scene);
         }
+
+        // The example player's data file shipped with the host.
+        protected static string PlayerJson([CallerFilePath] string here = "")
+        {
+            return File.ReadAllText(Path.Combine(Path.GetDirectoryName(here), "../../host/data/player.json"));
+        }
+
+        protected static T Find<T>() where T : UnityEngine.Object { return UnityEngine.Object.FindObjectOfType<T>(); }
 
         protected static void Run(params string[] commands)
         {

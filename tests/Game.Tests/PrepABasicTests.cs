@@ -12,13 +12,6 @@ namespace Game.Tests
         static BasicInfoHudContext Basic { get { return Find<BasicInfoModel>().HudContext; } }
 
         [Fact]
-        public void LogInLoadsThePlayerUntilDataReady()
-        {
-            Play();
-            Assert.True(Logged("[G] HUD/ Preparation/ HUDM/ DataReady"));
-        }
-
-        [Fact]
         public void BasicInfoShowsTheLegionAndSendsItsCommands()
         {
             Play(before: () => PlayerPrefs.SetInt("PlayerLanguage", 4));

@@ -13,15 +13,10 @@ namespace Game.Tests
     {
         protected const string NeedMoreCrystal = "[G] HUD/ Preparation/ Dialogue/ NeedMoreCrystal";
 
-        static string PlayerFile([CallerFilePath] string here = "")
-        {
-            return Path.Combine(Path.GetDirectoryName(here), "../../host/data/player.json");
-        }
-
         // Starts the game on the example player; patch edits its data, before runs ahead of the log-in.
         protected void Play(Action<JObject> patch = null, Action before = null)
         {
-            JObject data = JObject.Parse(File.ReadAllText(PlayerFile()));
+            JObject data = JObject.Parse(PlayerJson());
             if (patch != null) patch(data);
             Start(0, data.ToString(), "device-0001");
             if (before != null) before();
@@ -33,8 +28,6 @@ namespace Game.Tests
         {
             return data["classes"][className].OfType<JObject>().First(r => (string)r["objectId"] == objectId);
         }
-
-        protected static T Find<T>() where T : UnityEngine.Object { return UnityEngine.Object.FindObjectOfType<T>(); }
 
         // Runs host commands and lets the server answers come back.
         protected static void Do(params string[] commands)

@@ -15,11 +15,6 @@ namespace Game.Tests
     {
         const string DataReady = "[G] HUD/ Preparation/ HUDM/ DataReady";
 
-        static string PlayerJson([CallerFilePath] string here = "")
-        {
-            return File.ReadAllText(Path.Combine(Path.GetDirectoryName(here), "../../host/data/player.json"));
-        }
-
         static DataManager Data { get { return UnityEngine.Object.FindObjectOfType<DataManager>(); } }
 
         void LogIn(string deviceId = "device-0001")
