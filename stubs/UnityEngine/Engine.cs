@@ -41,7 +41,6 @@ namespace UnityEngine
         {
             SpinWait.SpinUntil(() => Volatile.Read(ref work) <= 0, 2000);
             foreach (GameObject g in objects.Where(o => o.transform.parent == null).ToList()) DestroyNow(g);
-            foreach (GameObject g in objects.ToArray()) { g.destroyed = true; foreach (Component c in g.components) c.destroyed = true; }
             objects.Clear(); coroutines.Clear(); invokes.Clear(); destroyQueue.Clear(); scenes.Clear(); touching.Clear();
             while (dispatch.TryDequeue(out _)) { }
             lock (Log) Log.Clear();

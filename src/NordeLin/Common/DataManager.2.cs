@@ -92,7 +92,7 @@ namespace NordeLin.Common {
 
         // The monsters the myth gate can summon to order: those asking an offering.
         public List<MonsterAbilityClient> GetMonsterOrderList() {
-            return MonsterAbilityDB.db.Values.Where(row => row.OfferingID > 0).Select(row => GetMonsterAbilityAll(row.MonsterID)).ToList();
+            return MonsterAbilityDB.db.Values.Where(row => row.OfferingID > 0).Select(MonsterAbility).ToList();
         }
 
         #endregion
@@ -103,7 +103,10 @@ namespace NordeLin.Common {
         }
 
         public MonsterAbilityClient GetMonsterAbilityAll(int monsterId) {
-            var row = MonsterAbilityDB.db.Values.FirstOrDefault(x => x.MonsterID == monsterId);
+            return MonsterAbility(MonsterAbilityDB.db.Values.FirstOrDefault(x => x.MonsterID == monsterId));
+        }
+
+        static MonsterAbilityClient MonsterAbility(MonsterAbilityDB row) {
             return Fill<MonsterAbilityClient>(row, c => c.SkillIDList = Columns(row, "Skill{0}ID", 3));
         }
 
@@ -170,13 +173,16 @@ namespace NordeLin.Common {
 
         // The privilege screens look up title 0 when the player holds no title of a family: it grants nothing.
         public ClassTitleClient GetClassTitleAll(int classId) {
-            var row = ClassTitleDB.db.Values.FirstOrDefault(x => x.ClassID == classId);
-            return Fill<ClassTitleClient>(row, c => c.RewardList = Loots(row, "Reward{0}", 5)) ?? new ClassTitleClient();
+            return ClassTitle(ClassTitleDB.db.Values.FirstOrDefault(x => x.ClassID == classId)) ?? new ClassTitleClient();
+        }
+
+        static ClassTitleClient ClassTitle(ClassTitleDB row) {
+            return Fill<ClassTitleClient>(row, c => c.RewardList = Loots(row, "Reward{0}", 5));
         }
 
         // A family's titles (1xx, 2xx, ...) in id order.
         public List<ClassTitleClient> GetClassTitleList(int kind) {
-            return ClassTitleDB.db.Values.Where(x => x.ClassID / 100 == kind).OrderBy(x => x.ClassID).Select(x => GetClassTitleAll(x.ClassID)).ToList();
+            return ClassTitleDB.db.Values.Where(x => x.ClassID / 100 == kind).OrderBy(x => x.ClassID).Select(ClassTitle).ToList();
         }
 
         public DailyBonusClient GetDailyBonusAll(int dailyStep) {
@@ -211,13 +217,16 @@ namespace NordeLin.Common {
         }
 
         public LevelStageRewardClient GetLevelStageRewardAll(int levelId, int levelMode, int stageId) {
-            var row = LevelStageRewardDB.db.Values.FirstOrDefault(x => x.LevelID == levelId && x.LevelMode == levelMode && x.StageID == stageId);
+            return LevelStageReward(LevelStageRewardDB.db.Values.FirstOrDefault(x => x.LevelID == levelId && x.LevelMode == levelMode && x.StageID == stageId));
+        }
+
+        static LevelStageRewardClient LevelStageReward(LevelStageRewardDB row) {
             return Fill<LevelStageRewardClient>(row, c => c.LootItemList = Loots(row, "Loot{0}", 2));
         }
 
         public List<LevelStageRewardClient> GetLevelStageRewardListAll(int levelId, int levelMode) {
             return LevelStageRewardDB.db.Values.Where(x => x.LevelID == levelId && x.LevelMode == levelMode).OrderBy(x => x.StageID)
-                .Select(x => GetLevelStageRewardAll(levelId, levelMode, x.StageID)).ToList();
+                .Select(LevelStageReward).ToList();
         }
 
         public LevelStarBonusClient GetLevelStarBonusAll(int levelId, int levelMode) {
