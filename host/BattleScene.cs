@@ -17,23 +17,10 @@ namespace Host
             "NearMonsterAttackSomething", "MagicMonsterCreateSomething", "NearMonsterAttackSomething", "NearMonsterAttackSomething",
             "NearMonsterAttackSomething" };
 
-        static GameObject BattleNode(string name, GameObject parent, bool active = true)
-        {
-            GameObject go = new GameObject(name);
-            if (parent != null) go.transform.parent = parent.transform;
-            if (!active) go.SetActive(false);
-            return go;
-        }
-
-        static T BattleWidget<T>(string name, GameObject parent, bool active = true) where T : Component
-        {
-            return BattleNode(name, parent, active).AddComponent<T>();
-        }
-
         static GameObject BattlePrefab(string name, params string[] children)
         {
             GameObject prefab = Engine.Prefab(name);
-            foreach (string child in children) BattleNode(child, prefab);
+            foreach (string child in children) Node(child, prefab);
             return prefab;
         }
 
@@ -76,7 +63,7 @@ namespace Host
         static GameObject BattleNumberVisual()
         {
             GameObject visual = BattlePrefab("Skill Hit Number");
-            for (int i = 0; i < 9; i++) BattleNode("Number " + i, visual).AddComponent<SpriteRenderer>();
+            for (int i = 0; i < 9; i++) Node("Number " + i, visual).AddComponent<SpriteRenderer>();
             return visual;
         }
 
@@ -165,7 +152,7 @@ namespace Host
             for (int i = 0; i < 12; i++)
             {
                 float angle = i * Mathf.PI * 2f / 12f;
-                BattleNode("Position " + i, positions).transform.localPosition = new Vector3(Mathf.Cos(angle) * 0.45f, Mathf.Sin(angle) * 0.3f, 0f);
+                Node("Position " + i, positions).transform.localPosition = new Vector3(Mathf.Cos(angle) * 0.45f, Mathf.Sin(angle) * 0.3f, 0f);
             }
             return positions.transform;
         }
@@ -175,113 +162,113 @@ namespace Host
             GameObject hud = BattlePrefab("HUD - Battle");
             BattleUI ui = hud.AddComponent<BattleUI>();
 
-            GameObject start = BattleNode("GamePlayStartAll", hud);
+            GameObject start = Node("GamePlayStartAll", hud);
             ui.gamePlayStartAll = start;
-            ui.allyAtt = BattleWidget<UILabel>("AllyAtt", start);
-            ui.opponentAtt = BattleWidget<UILabel>("OpponentAtt", start);
-            ui.autoStartSprite = BattleNode("AutoStart", start, false);
-            ui.autoStartCount = BattleWidget<UILabel>("AutoStartCount", start);
+            ui.allyAtt = Widget<UILabel>("AllyAtt", start);
+            ui.opponentAtt = Widget<UILabel>("OpponentAtt", start);
+            ui.autoStartSprite = Node("AutoStart", start, false);
+            ui.autoStartCount = Widget<UILabel>("AutoStartCount", start);
             ui.autoStartCount.text = "3";
-            ui.MultiWaveAttackGroup = BattleNode("MultiWaveAttackGroup", start, false);
-            ui.MultiWaveAttackCount = BattleWidget<UILabel>("Count", ui.MultiWaveAttackGroup);
+            ui.MultiWaveAttackGroup = Node("MultiWaveAttackGroup", start, false);
+            ui.MultiWaveAttackCount = Widget<UILabel>("Count", ui.MultiWaveAttackGroup);
 
-            GameObject play = BattleNode("GamePlayAll", hud, false);
+            GameObject play = Node("GamePlayAll", hud, false);
             ui.gamePlayAll = play;
-            ui.timeUI = BattleWidget<UILabel>("Time", play);
-            ui.battleTimeProgressUI = BattleWidget<UISlider>("BattleTimeProgress", play);
-            ui.battleTimeEndWarningUI = BattleNode("BattleTimeEndWarning", play, false);
-            ui.allyHpBarUI = BattleWidget<UISlider>("AllyHpBar", play);
-            ui.opponentHpBarUI = BattleWidget<UISlider>("OpponentHpBar", play);
-            ui.allyHpMaxUI = BattleWidget<UILabel>("AllyHpMax", play);
-            ui.allyHpCurrentUI = BattleWidget<UILabel>("AllyHpCurrent", play);
-            ui.allyHpPercent = BattleWidget<UILabel>("AllyHpPercent", play);
-            ui.opponentHpMaxUI = BattleWidget<UILabel>("OpponentHpMax", play);
-            ui.opponentHpCurrentUI = BattleWidget<UILabel>("OpponentHpCurrent", play);
-            ui.rank01Line = BattleNode("Rank01Line", play);
-            ui.rank02Line = BattleNode("Rank02Line", play);
-            ui.rank03Line = BattleNode("Rank03Line", play);
-            ui.tempoSprite = BattleWidget<UISprite>("Tempo", play);
+            ui.timeUI = Widget<UILabel>("Time", play);
+            ui.battleTimeProgressUI = Widget<UISlider>("BattleTimeProgress", play);
+            ui.battleTimeEndWarningUI = Node("BattleTimeEndWarning", play, false);
+            ui.allyHpBarUI = Widget<UISlider>("AllyHpBar", play);
+            ui.opponentHpBarUI = Widget<UISlider>("OpponentHpBar", play);
+            ui.allyHpMaxUI = Widget<UILabel>("AllyHpMax", play);
+            ui.allyHpCurrentUI = Widget<UILabel>("AllyHpCurrent", play);
+            ui.allyHpPercent = Widget<UILabel>("AllyHpPercent", play);
+            ui.opponentHpMaxUI = Widget<UILabel>("OpponentHpMax", play);
+            ui.opponentHpCurrentUI = Widget<UILabel>("OpponentHpCurrent", play);
+            ui.rank01Line = Node("Rank01Line", play);
+            ui.rank02Line = Node("Rank02Line", play);
+            ui.rank03Line = Node("Rank03Line", play);
+            ui.tempoSprite = Widget<UISprite>("Tempo", play);
             ui.tempoSprite.spriteName = "Speed 1X";
-            ui.tempo6xGlow = BattleNode("Tempo6xGlow", play, false);
-            ui.playerCaptainIcon01 = BattleWidget<UISprite>("PlayerCaptainIcon01", play, false);
-            ui.playerCaptainIcon02 = BattleWidget<UISprite>("PlayerCaptainIcon02", play, false);
-            ui.enemyCaptainIcon01 = BattleWidget<UISprite>("EnemyCaptainIcon01", play, false);
-            ui.enemyCaptainIcon02 = BattleWidget<UISprite>("EnemyCaptainIcon02", play, false);
+            ui.tempo6xGlow = Node("Tempo6xGlow", play, false);
+            ui.playerCaptainIcon01 = Widget<UISprite>("PlayerCaptainIcon01", play, false);
+            ui.playerCaptainIcon02 = Widget<UISprite>("PlayerCaptainIcon02", play, false);
+            ui.enemyCaptainIcon01 = Widget<UISprite>("EnemyCaptainIcon01", play, false);
+            ui.enemyCaptainIcon02 = Widget<UISprite>("EnemyCaptainIcon02", play, false);
 
-            ui.startVisual = BattleNode("StartVisual", hud, false);
-            ui.winVisual = BattleNode("WinVisual", hud, false);
-            ui.loseVisual = BattleNode("LoseVisual", hud, false);
-            ui.resumeAll = BattleNode("ResumeAll", hud, false);
-            ui.gamePlayResultLose = BattleNode("GamePlayResultLose", hud, false);
+            ui.startVisual = Node("StartVisual", hud, false);
+            ui.winVisual = Node("WinVisual", hud, false);
+            ui.loseVisual = Node("LoseVisual", hud, false);
+            ui.resumeAll = Node("ResumeAll", hud, false);
+            ui.gamePlayResultLose = Node("GamePlayResultLose", hud, false);
 
-            GameObject result = BattleNode("GamePlayResultAll", hud, false);
+            GameObject result = Node("GamePlayResultAll", hud, false);
             ui.gamePlayResultAll = result;
-            ui.timeUIResult = BattleWidget<UILabel>("TimeResult", result);
-            ui.star01 = BattleNode("Star01", result, false);
-            ui.star02 = BattleNode("Star02", result, false);
-            ui.star03 = BattleNode("Star03", result, false);
-            ui.gamePlayResultPrestige = BattleNode("GamePlayResultPrestige", result, false);
-            ui.gamePlayResultReward = BattleNode("GamePlayResultReward", result);
-            ui.gamePlayResultMonster = BattleNode("GamePlayResultMonster", result, false);
+            ui.timeUIResult = Widget<UILabel>("TimeResult", result);
+            ui.star01 = Node("Star01", result, false);
+            ui.star02 = Node("Star02", result, false);
+            ui.star03 = Node("Star03", result, false);
+            ui.gamePlayResultPrestige = Node("GamePlayResultPrestige", result, false);
+            ui.gamePlayResultReward = Node("GamePlayResultReward", result);
+            ui.gamePlayResultMonster = Node("GamePlayResultMonster", result, false);
 
             ServerDataUI data = hud.AddComponent<ServerDataUI>();
             data.gamePlayResultPrestige = ui.gamePlayResultPrestige;
             data.gamePlayResultReward = ui.gamePlayResultReward;
             data.gamePlayResultMonster = ui.gamePlayResultMonster;
-            GameObject names = BattleNode("Names", result);
-            data.enemyName = BattleWidget<UILabel>("EnemyName", names);
-            data.enemyName2 = BattleWidget<UILabel>("EnemyName2", names);
-            data.enemyNameKey = BattleWidget<UILabel>("EnemyNameKey", names);
-            data.enemyNameKey2 = BattleWidget<UILabel>("EnemyNameKey2", names);
-            data.enemyFlag = BattleWidget<UISprite>("EnemyFlag", names);
-            data.enemyFlag2 = BattleWidget<UISprite>("EnemyFlag2", names);
-            data.playerName = BattleWidget<UILabel>("PlayerName", names);
-            data.playerName2 = BattleWidget<UILabel>("PlayerName2", names);
-            data.playerFlag = BattleWidget<UISprite>("PlayerFlag", names);
-            data.playerFlag2 = BattleWidget<UISprite>("PlayerFlag2", names);
+            GameObject names = Node("Names", result);
+            data.enemyName = Widget<UILabel>("EnemyName", names);
+            data.enemyName2 = Widget<UILabel>("EnemyName2", names);
+            data.enemyNameKey = Widget<UILabel>("EnemyNameKey", names);
+            data.enemyNameKey2 = Widget<UILabel>("EnemyNameKey2", names);
+            data.enemyFlag = Widget<UISprite>("EnemyFlag", names);
+            data.enemyFlag2 = Widget<UISprite>("EnemyFlag2", names);
+            data.playerName = Widget<UILabel>("PlayerName", names);
+            data.playerName2 = Widget<UILabel>("PlayerName2", names);
+            data.playerFlag = Widget<UISprite>("PlayerFlag", names);
+            data.playerFlag2 = Widget<UISprite>("PlayerFlag2", names);
             GameObject reward = ui.gamePlayResultReward;
-            data.basicExp = BattleNode("BasicExp", reward);
-            data.basicGold = BattleNode("BasicGold", reward);
-            data.basicSummonItem = BattleNode("BasicSummonItem", reward);
-            data.prestigeExp = BattleWidget<UILabel>("PrestigeExp", reward);
-            data.prestigeExpIcon = BattleWidget<UISprite>("PrestigeExpIcon", reward);
-            data.monsterExp = BattleWidget<UILabel>("MonsterExp", data.basicExp);
-            data.stageMoney = BattleWidget<UILabel>("StageMoney", data.basicGold);
-            data.dailyMonsterLootItem = BattleWidget<UILabel>("DailyMonsterLootItem", data.basicSummonItem);
-            data.royalPrivilegeGold = BattleWidget<UILabel>("RoyalPrivilegeGold", reward);
-            data.royalPrivilegeCrystal = BattleWidget<UILabel>("RoyalPrivilegeCrystal", reward);
-            data.scrollViewPanelLootItem = BattleWidget<UIPanel>("LootScrollView", reward);
-            data.lootGrid = BattleWidget<UIGrid>("LootGrid", data.scrollViewPanelLootItem.gameObject);
+            data.basicExp = Node("BasicExp", reward);
+            data.basicGold = Node("BasicGold", reward);
+            data.basicSummonItem = Node("BasicSummonItem", reward);
+            data.prestigeExp = Widget<UILabel>("PrestigeExp", reward);
+            data.prestigeExpIcon = Widget<UISprite>("PrestigeExpIcon", reward);
+            data.monsterExp = Widget<UILabel>("MonsterExp", data.basicExp);
+            data.stageMoney = Widget<UILabel>("StageMoney", data.basicGold);
+            data.dailyMonsterLootItem = Widget<UILabel>("DailyMonsterLootItem", data.basicSummonItem);
+            data.royalPrivilegeGold = Widget<UILabel>("RoyalPrivilegeGold", reward);
+            data.royalPrivilegeCrystal = Widget<UILabel>("RoyalPrivilegeCrystal", reward);
+            data.scrollViewPanelLootItem = Widget<UIPanel>("LootScrollView", reward);
+            data.lootGrid = Widget<UIGrid>("LootGrid", data.scrollViewPanelLootItem.gameObject);
             data.lootGridChild = BattlePrefab("Loot Item", "Loot", "Amount", "Frame", "Rank", "LootSub");
             foreach (string part in new[] { "Loot", "Frame", "Rank", "LootSub" }) data.lootGridChild.transform.FindChild(part).gameObject.AddComponent<UISprite>();
             data.lootGridChild.transform.FindChild("Amount").gameObject.AddComponent<UILabel>();
             GameObject prestige = ui.gamePlayResultPrestige;
-            data.prestigeAll = BattleNode("PrestigeAll", prestige);
-            data.apAll = BattleNode("ApAll", prestige);
-            data.summonerLevelAll = BattleNode("SummonerLevelAll", prestige);
-            data.monsterMaxAll = BattleNode("MonsterMaxAll", prestige);
-            data.formationMaxAll = BattleNode("FormationMaxAll", prestige);
-            data.prestigeInfo = BattleWidget<UILabel>("PrestigeInfo", data.prestigeAll);
-            data.apInfo = BattleWidget<UILabel>("ApInfo", data.apAll);
-            data.summonerLevelInfo = BattleWidget<UILabel>("SummonerLevelInfo", data.summonerLevelAll);
-            data.monsterMaxInfo = BattleWidget<UILabel>("MonsterMaxInfo", data.monsterMaxAll);
-            data.formationMaxInfo = BattleWidget<UILabel>("FormationMaxInfo", data.formationMaxAll);
-            data.allMonsterIcon = BattleWidget<UITable>("AllMonsterIcon", ui.gamePlayResultMonster);
+            data.prestigeAll = Node("PrestigeAll", prestige);
+            data.apAll = Node("ApAll", prestige);
+            data.summonerLevelAll = Node("SummonerLevelAll", prestige);
+            data.monsterMaxAll = Node("MonsterMaxAll", prestige);
+            data.formationMaxAll = Node("FormationMaxAll", prestige);
+            data.prestigeInfo = Widget<UILabel>("PrestigeInfo", data.prestigeAll);
+            data.apInfo = Widget<UILabel>("ApInfo", data.apAll);
+            data.summonerLevelInfo = Widget<UILabel>("SummonerLevelInfo", data.summonerLevelAll);
+            data.monsterMaxInfo = Widget<UILabel>("MonsterMaxInfo", data.monsterMaxAll);
+            data.formationMaxInfo = Widget<UILabel>("FormationMaxInfo", data.formationMaxAll);
+            data.allMonsterIcon = Widget<UITable>("AllMonsterIcon", ui.gamePlayResultMonster);
             GameObject icon = BattlePrefab("Monster Icon");
             MonsterIconTemplate template = icon.AddComponent<MonsterIconTemplate>();
-            template.iconGameObject = BattleNode("Icon", icon, false);
+            template.iconGameObject = Node("Icon", icon, false);
             template.iconSprite = template.iconGameObject.AddComponent<UISprite>();
-            template.levelGameObject = BattleNode("Level", icon, false);
+            template.levelGameObject = Node("Level", icon, false);
             template.levelString = template.levelGameObject.AddComponent<UILabel>();
-            template.levelUpGameObject = BattleNode("LevelUp", icon, false);
+            template.levelUpGameObject = Node("LevelUp", icon, false);
             template.levelUpString = template.levelUpGameObject.AddComponent<UILabel>();
             data.allMonsterIconChild = template;
-            data.replayButton = BattleNode("ReplayButton", result);
-            data.returnCampButton = BattleNode("ReturnCampButton", result);
-            data.prestigeButton = BattleNode("PrestigeButton", result, false);
-            data.prestigeButton2 = BattleNode("PrestigeButton2", result, false);
-            data.MultiWaveAttackGroup = BattleNode("MultiWaveAttackGroup", result, false);
-            data.MultiWaveAttackCount = BattleWidget<UILabel>("Count", data.MultiWaveAttackGroup);
+            data.replayButton = Node("ReplayButton", result);
+            data.returnCampButton = Node("ReturnCampButton", result);
+            data.prestigeButton = Node("PrestigeButton", result, false);
+            data.prestigeButton2 = Node("PrestigeButton2", result, false);
+            data.MultiWaveAttackGroup = Node("MultiWaveAttackGroup", result, false);
+            data.MultiWaveAttackCount = Widget<UILabel>("Count", data.MultiWaveAttackGroup);
             return hud;
         }
 
@@ -294,10 +281,10 @@ namespace Host
         {
             GameObject poolObject = new GameObject("PoolManager") { tag = "PoolManager" };
             GamePlayPoolManager pools = poolObject.AddComponent<GamePlayPoolManager>();
-            pools.RefMonsterPool = BattleWidget<SpawnPool>("MonsterPool", poolObject);
-            pools.RefSummonerPool = BattleWidget<SpawnPool>("SummonerPool", poolObject);
-            pools.RefEffectPool = BattleWidget<SpawnPool>("EffectPool", poolObject);
-            pools.RefOtherPool = BattleWidget<SpawnPool>("OtherPool", poolObject);
+            pools.RefMonsterPool = Widget<SpawnPool>("MonsterPool", poolObject);
+            pools.RefSummonerPool = Widget<SpawnPool>("SummonerPool", poolObject);
+            pools.RefEffectPool = Widget<SpawnPool>("EffectPool", poolObject);
+            pools.RefOtherPool = Widget<SpawnPool>("OtherPool", poolObject);
 
             new GameObject("EasyTouchManager") { tag = "EasyTouchManager" };
 

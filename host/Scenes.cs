@@ -23,6 +23,20 @@ namespace Host
             if (scene == 0) Application.LoadLevel(1);
         }
 
+        // An object under parent (or at the root) with the component T.
+        static T Widget<T>(string name, GameObject parent, bool active = true) where T : Component
+        {
+            return Node(name, parent, active).AddComponent<T>();
+        }
+
+        static GameObject Node(string name, GameObject parent, bool active = true)
+        {
+            GameObject go = new GameObject(name);
+            if (parent != null) go.transform.parent = parent.transform;
+            if (!active) go.SetActive(false);
+            return go;
+        }
+
         static GameObject Manager(string name, params Type[] components)
         {
             var go = new GameObject(name);
