@@ -114,8 +114,7 @@ namespace Host
             PrepAnimator(alchemyAnimation.gameObject, "Refine", 1.5f, new AnimationEvent(1.5f, "CloseAnimation"));
 
             CloseOpenChestAnimation openChestAnimation = Widget<CloseOpenChestAnimation>("OpenChestAnimation", storehouse.gameObject);
-            openChestAnimation.Target = new GameObject("ChestGotPanel");
-            openChestAnimation.Target.transform.parent = storehouse.transform;
+            openChestAnimation.Target = Node("ChestGotPanel", storehouse.gameObject);
             PrepAnimator(openChestAnimation.gameObject, "OpenChest", 1.5f, new AnimationEvent(1f, "OpenItemGot"), new AnimationEvent(1.5f, "CloseTarget"));
 
             CloseOpenNewIslandAnimation openNewIslandAnimation = Widget<CloseOpenNewIslandAnimation>("OpenNewIslandAnimation", mapLevel.gameObject);
@@ -123,13 +122,11 @@ namespace Host
                 new AnimationEvent(0.5f, "PlayOpenNewIslandSound"), new AnimationEvent(2f, "CloseAnimator"));
 
             CloseRefreshEventStageAnimation refreshEventStageAnimation = Widget<CloseRefreshEventStageAnimation>("RefreshEventStageAnimation", eventStage.gameObject);
-            refreshEventStageAnimation.Target = new GameObject("RefreshEventStagePanel");
-            refreshEventStageAnimation.Target.transform.parent = eventStage.transform;
+            refreshEventStageAnimation.Target = Node("RefreshEventStagePanel", eventStage.gameObject);
             PrepAnimator(refreshEventStageAnimation.gameObject, "RefreshStage", 1f, new AnimationEvent(1f, "CloseTarget"));
 
             CloseUnlockStageAnimation unlockStageAnimation = Widget<CloseUnlockStageAnimation>("UnlockStageAnimation", stageSelection.gameObject);
-            unlockStageAnimation.Dummy = new GameObject("UnlockStageDummy");
-            unlockStageAnimation.Dummy.transform.parent = stageSelection.transform;
+            unlockStageAnimation.Dummy = Node("UnlockStageDummy", stageSelection.gameObject);
             PrepAnimator(unlockStageAnimation.gameObject, "UnlockStage", 1f, new AnimationEvent(0.2f, "PlayUnlockStageSound"), new AnimationEvent(1f, "CloseDummy"));
 
             // The tween that the UITweenReset action rewinds (its TweenObject).

@@ -54,7 +54,7 @@ namespace Host
             Manager("FBManager", typeof(NordeLin.Common.FBManager), typeof(NordeLin.Common.KeepAliveAcrossScene));
             IABEventListener iab = Manager("IABManager", typeof(IABManager), typeof(IABEventListener), typeof(NordeLin.Common.KeepAliveAcrossScene)).GetComponent<IABEventListener>();
             iab.priceList = new System.Collections.Generic.List<UILabel>();
-            for (int i = 0; i < 6; i++) { var price = new GameObject("Price " + i); price.transform.parent = iab.transform; iab.priceList.Add(price.AddComponent<UILabel>()); }
+            for (int i = 0; i < 6; i++) iab.priceList.Add(Widget<UILabel>("Price " + i, iab.gameObject));
             Manager("QuitChecker", typeof(QuitChecker), typeof(NordeLin.Common.KeepAliveAcrossScene));
         }
     }
