@@ -25,7 +25,7 @@ namespace Host
         }
     }
 
-    // The player's input as typed commands (GUIDE.md "The host").
+    // The player's input as typed commands, one a line (the README's table); `call` reaches public methods only.
     public class Commands
     {
         const BindingFlags Members = BindingFlags.Instance | BindingFlags.Static | BindingFlags.Public;
@@ -150,7 +150,7 @@ namespace Host
             object target = Resolve(path, true, out string name);
             Type t = target as Type ?? target.GetType();
             object inst = target is Type ? null : target;
-            foreach (MethodInfo m in t.GetMethods(Members | BindingFlags.NonPublic).Where(x => x.Name == name && x.GetParameters().Length == args.Length))
+            foreach (MethodInfo m in t.GetMethods(Members).Where(x => x.Name == name && x.GetParameters().Length == args.Length))
             {
                 object[] values;
                 try { values = m.GetParameters().Select((p, i) => Convert(args[i], p.ParameterType)).ToArray(); }

@@ -71,8 +71,8 @@ public static class GoogleIAB
     static bool nextPurchaseSucceeds;
     static int orderCount;
 
-    // Test hook only: lets the next purchaseProduct succeed once. Nothing in the game calls it.
-    public static void SetNextPurchaseForTest(bool succeed)
+    // Test hook only: lets the next purchaseProduct succeed once. Internal, seen by the tests alone; nothing in the game calls it.
+    internal static void SetNextPurchaseForTest(bool succeed)
     {
         nextPurchaseSucceeds = succeed;
     }

@@ -261,7 +261,7 @@ namespace Game.Tests
             LogIn();
             Run("call IABManager.GetAllProduct", "frames 2");
             Assert.True(Logged("[G] HUD/ Preparation/ IAP/ ConnectAppleConfirm"));
-            Run("call IABManager.BuyWhichProduct 2", "frames 2");
+            Run("call GoogleIAB.SetNextPurchaseForTest true", "call IABManager.BuyWhichProduct 2", "frames 2");
             Assert.Equal(144, PlayerPrefs.GetInt("GainCrystalAmount"));
             Assert.True(Logged("[G] HUD/ Preparation/ IAP/ IAPBuyFail"));
             Assert.False(Logged("[Parse] cloud BuyCrystal"));

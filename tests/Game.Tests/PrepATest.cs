@@ -8,7 +8,7 @@ using Xunit;
 
 namespace Game.Tests
 {
-    // Helper "prepA"'s screens: the example player (host/data/player.json, patched per test) logged in to DataReady.
+    // The preparation screens' tests: the example player (host/data/player.json, patched per test) logged in to DataReady.
     public abstract class PrepATest : GameTest
     {
         protected const string NeedMoreCrystal = "[G] HUD/ Preparation/ Dialogue/ NeedMoreCrystal";

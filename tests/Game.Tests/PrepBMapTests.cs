@@ -8,7 +8,7 @@ using Xunit;
 
 namespace Game.Tests
 {
-    // Helper "prepB"'s map, stage selection and event stage screens on the example player.
+    // The map, stage selection and event stage screens on the example player.
     public class PrepBMapTests : PrepATest
     {
         const string Stages = "call StageSelectionViewModel.HudContext.StageInfos";

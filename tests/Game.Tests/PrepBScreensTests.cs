@@ -7,7 +7,7 @@ using Xunit;
 
 namespace Game.Tests
 {
-    // Helper "prepB"'s class titles, news, gift box, daily bonus, rank, server event, currency, announce and day change.
+    // The class titles, news, gift box, daily bonus, rank, server event, currency, announce and day change.
     public class PrepBScreensTests : PrepATest
     {
         static JObject Basic(JObject data) { return Rec(data, "PlayerBasic", "bas01"); }
