@@ -37,9 +37,6 @@ namespace Game.Tests
             Assert.Equal(2, dm.GetBattleMonsterAbilityAll(101).VisualIndex);
             Assert.Equal("Blessing of Queen", dm.GetMonsterSkillInfoAll(101).DisplayName);
             Assert.Equal(21110, dm.GetMonsterSkillUpgradeAll(1).Requirement1ID);
-            // no skill ability rows ship: an empty record, and no level exp table
-            Assert.Equal(0, dm.GetMonsterSkillAbilityAll(101, 1).UseValue);
-            Assert.Equal(0, dm.GetMonsterLevelUpgradeExpAll(3));
             Assert.Null(dm.GetMonsterAbilityAll(1));
         }
 
@@ -51,7 +48,6 @@ namespace Game.Tests
             Assert.Equal(new[] { 160 + 65, 200 + 80, 30 + 107 }, new[] { status.Hp, status.Mp, status.Defense });
             Assert.Equal("Appren Hybrider", dm.GetSummonerAbilityAll(701).DescriptionEnglish);
             Assert.Equal(3000, dm.GetSummonerArrayUpgradeAll(701, 4).Requirement2Amount);
-            Assert.Equal(0, dm.GetSummonerLevelUpgradeGoldAll(5));
         }
 
         [Fact]

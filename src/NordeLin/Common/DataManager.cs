@@ -744,53 +744,254 @@ namespace NordeLin.Common {
 		// Commands: each waits for its server answer.
 		//
 		//------------------------------------------------------------//
-		public void ItemAddExp(string monsterObjectId, string itemObjectId, int errorOrder){ StartDataLoadingCounter(); _remoteManager.RequestItemAddExp(monsterObjectId, itemObjectId, errorOrder); }
-		public void EquipGear(int gearIndex, string monsterObjectId, string gearObjectId, string ungearObjectId, int errorOrder){ StartDataLoadingCounter(); _remoteManager.RequestEquipGear(gearIndex, monsterObjectId, gearObjectId, ungearObjectId, errorOrder); }
-		public void UnequipGear(int gearIndex, string monsterObjectId, string gearObjectId, int errorOrder){ StartDataLoadingCounter(); _remoteManager.RequestUnequipGear(gearIndex, monsterObjectId, gearObjectId, errorOrder); }
-		public void Disarm(string monsterObjectId, int errorOrder){ StartDataLoadingCounter(); _remoteManager.RequestDisarm(monsterObjectId, errorOrder); }
-		public void EquipAll(string monsterObjectId, string[] gearObjectIds, int errorOrder){ StartDataLoadingCounter(); _remoteManager.RequestEquipAll(monsterObjectId, gearObjectIds, errorOrder); }
-		public void TakeAllEquip(string monsterObjectId, string[] gearObjectIds){ StartDataLoadingCounter(); _remoteManager.RequestTakeAllEquip(monsterObjectId, gearObjectIds); }
-		public void DismissMonster(string monsterObjectId, int errorOrder){ StartDataLoadingCounter(); _remoteManager.RequestDismissMonster(monsterObjectId, errorOrder); }
-		public void MonsterReName(string monsterObjectId, string newName, int errorOrder){ StartDataLoadingCounter(); _remoteManager.RequestMonsterReName(monsterObjectId, newName, errorOrder); }
-		public void UpgradeSkill(string monsterObjectId, string itemObjectId, int skillIndex, int errorOrder){ StartDataLoadingCounter(); _remoteManager.RequestUpgradeSkill(monsterObjectId, itemObjectId, skillIndex, errorOrder); }
-		public void UpgradeSummonerCount(string summonerObjectId, string itemObjectId, int countIndex, int errorOrder){ StartDataLoadingCounter(); _remoteManager.RequestUpgradeSummonerCount(summonerObjectId, itemObjectId, countIndex, errorOrder); }
-		public void UpgradeSummonerLv(string summonerObjectId, int toLevel, int errorOrder){ StartDataLoadingCounter(); _remoteManager.RequestUpgradeSummonerLv(summonerObjectId, toLevel, errorOrder); }
-		public void UpSummonerRank(string summonerObjectId, string recruitObjectId){ StartDataLoadingCounter(); _remoteManager.RequestUpSummonerRank(summonerObjectId, recruitObjectId); }
-		public void ChangeSummoner(string monsterObjectId, string summonerObjectId, int errorOrder){ StartDataLoadingCounter(); _remoteManager.RequestChangeSummoner(monsterObjectId, summonerObjectId, errorOrder); }
-		public void SetMonsterMark(string monsterObjectId, string oldMonsterObjectId, int mark, int errorOrder){ StartDataLoadingCounter(); _remoteManager.RequestSetMonsterMark(monsterObjectId, oldMonsterObjectId, mark, errorOrder); }
+		public void ItemAddExp(string monsterObjectId, string itemObjectId, int errorOrder){
+			StartDataLoadingCounter();
+			Debug.Log("ItemAddExp");
+			_remoteManager.RequestItemAddExp(monsterObjectId, itemObjectId, errorOrder);
+		}
+
+		public void EquipGear(int gearIndex, string monsterObjectId, string gearObjectId, string ungearObjectId, int errorOrder){
+			StartDataLoadingCounter();
+			Debug.Log("EquipGear");
+			_remoteManager.RequestEquipGear(gearIndex, monsterObjectId, gearObjectId, ungearObjectId, errorOrder);
+		}
+
+		public void UnequipGear(int gearIndex, string monsterObjectId, string gearObjectId, int errorOrder){
+			StartDataLoadingCounter();
+			Debug.Log("UnequipGear");
+			_remoteManager.RequestUnequipGear(gearIndex, monsterObjectId, gearObjectId, errorOrder);
+		}
+
+		public void Disarm(string monsterObjectId, int errorOrder){
+			StartDataLoadingCounter();
+			Debug.Log("Disarm");
+			_remoteManager.RequestDisarm(monsterObjectId, errorOrder);
+		}
+
+		public void EquipAll(string monsterObjectId, string[] gearObjectIds, int errorOrder){
+			StartDataLoadingCounter();
+			Debug.Log("EquipAll");
+			_remoteManager.RequestEquipAll(monsterObjectId, gearObjectIds, errorOrder);
+		}
+
+		public void TakeAllEquip(string monsterObjectId, string[] gearObjectIds){
+			StartDataLoadingCounter();
+			Debug.Log("TakeAllEquip");
+			_remoteManager.RequestTakeAllEquip(monsterObjectId, gearObjectIds);
+		}
+
+		public void DismissMonster(string monsterObjectId, int errorOrder){
+			StartDataLoadingCounter();
+			Debug.Log("DismissMonster");
+			_remoteManager.RequestDismissMonster(monsterObjectId, errorOrder);
+		}
+
+		public void MonsterReName(string monsterObjectId, string newName, int errorOrder){
+			StartDataLoadingCounter();
+			Debug.Log("MonsterReName");
+			_remoteManager.RequestMonsterReName(monsterObjectId, newName, errorOrder);
+		}
+
+		public void UpgradeSkill(string monsterObjectId, string itemObjectId, int skillIndex, int errorOrder){
+			StartDataLoadingCounter();
+			Debug.Log("UpgradeSkill");
+			_remoteManager.RequestUpgradeSkill(monsterObjectId, itemObjectId, skillIndex, errorOrder);
+		}
+
+		public void UpgradeSummonerCount(string summonerObjectId, string itemObjectId, int countIndex, int errorOrder){
+			StartDataLoadingCounter();
+			Debug.Log("UpgradeSummonerCount");
+			_remoteManager.RequestUpgradeSummonerCount(summonerObjectId, itemObjectId, countIndex, errorOrder);
+		}
+
+		public void UpgradeSummonerLv(string summonerObjectId, int toLevel, int errorOrder){
+			StartDataLoadingCounter();
+			Debug.Log("UpgradeSummonerLv");
+			_remoteManager.RequestUpgradeSummonerLv(summonerObjectId, toLevel, errorOrder);
+		}
+
+		public void UpSummonerRank(string summonerObjectId, string recruitObjectId){
+			StartDataLoadingCounter();
+			Debug.Log("UpSummonerRank");
+			_remoteManager.RequestUpSummonerRank(summonerObjectId, recruitObjectId);
+		}
+
+		public void ChangeSummoner(string monsterObjectId, string summonerObjectId, int errorOrder){
+			StartDataLoadingCounter();
+			Debug.Log("ChangeSummoner");
+			_remoteManager.RequestChangeSummoner(monsterObjectId, summonerObjectId, errorOrder);
+		}
+
+		public void SetMonsterMark(string monsterObjectId, string oldMonsterObjectId, int mark, int errorOrder){
+			StartDataLoadingCounter();
+			Debug.Log("SetMonsterMark");
+			_remoteManager.RequestSetMonsterMark(monsterObjectId, oldMonsterObjectId, mark, errorOrder);
+		}
+
 		public void AdjustMonsterFormation(List<KeyValuePair<string, int>> deployList, int errorOrder){
 			Dictionary<string, int> formation = new Dictionary<string, int>();
 			foreach(KeyValuePair<string, int> deploy in deployList)
 				formation[deploy.Key] = deploy.Value;
 			StartDataLoadingCounter();
+			Debug.Log("AdjustMonsterFormation");
 			_remoteManager.RequestAdjustMonsterFormation(formation, errorOrder);
 		}
-		public void BuyItem(string itemId, int amount, int errorOrder){ StartDataLoadingCounter(); _remoteManager.RequestBuyItem(itemId, amount, errorOrder); }
-		public void SellItem(string itemObjectId, int errorOrder){ StartDataLoadingCounter(); _remoteManager.RequestSellItem(itemObjectId, errorOrder); }
-		public void UseItem(string itemObjectId, int errorOrder){ StartDataLoadingCounter(); _remoteManager.RequestUseItem(itemObjectId, errorOrder); }
-		public void OpenChest(string chestObjectId, string keyObjectId, int errorOrder){ StartDataLoadingCounter(); _remoteManager.RequestOpenChest(chestObjectId, keyObjectId, errorOrder); }
-		public void MakeItem(int recipeId){ StartDataLoadingCounter(); _remoteManager.RequestMakeItem(recipeId); }
-		public void SetVIP(string functionName, int price, int activeAddDays){ StartDataLoadingCounter(); _remoteManager.RequestSetVIP(functionName, price, activeAddDays); }
-		public void RefreshMonsterInGeneral(int index, int errorOrder){ StartDataLoadingCounter(); _remoteManager.RequestRefreshMonsterInGeneral(index, errorOrder); }
-		public void TakOutMonster(int index, string currency, int errorOrder){ StartDataLoadingCounter(); _remoteManager.RequestTakOutMonster(index, currency, errorOrder); }
-		public void AssignedSummon(string monsterId, int crystal, int itemId){ StartDataLoadingCounter(); _remoteManager.RequestAssignedSummon(monsterId, crystal, itemId); }
-		public void GainGold(int amount){ StartDataLoadingCounter(); _remoteManager.RequestGainGold(amount); }
-		public void OpenEventReward(string level, int cost){ StartDataLoadingCounter(); _remoteManager.RequestOpenEventReward(level, cost); }
-		public void StartBattle(int levelIndex, int mode, int stageIndex, bool needSyncAp, int attackWaves){ StartDataLoadingCounter(); _remoteManager.RequestStartBattle(levelIndex, mode, stageIndex, needSyncAp, attackWaves); }
-		public void StartEventBattle(int eventID, int levelID, int stageID, bool needSyncAp, int errorOrder){ StartDataLoadingCounter(); _remoteManager.RequestStartEventBattle(eventID, levelID, stageID, needSyncAp, errorOrder); }
-		public void TakeLevelReward(int levelIndex, int mode, int rewardStep, int errorOrder){ StartDataLoadingCounter(); _remoteManager.RequestTakeLevelReward(levelIndex, mode, rewardStep, errorOrder); }
-		public void stageReset(int levelIndex, int mode, int stageIndex, int errorOrder){ StartDataLoadingCounter(); _remoteManager.RequestStageReset(levelIndex, mode, stageIndex, errorOrder); }
-		public void takeTitle(string classId){ StartDataLoadingCounter(); _remoteManager.RequestTakeTitle(classId); }
-		public void CompleteQuest(string questId, int step, int errorOrder){ StartDataLoadingCounter(); _remoteManager.RequestCompleteQuest(questId, step, errorOrder); }
-		public void DailyTaken(int errorOrder){ StartDataLoadingCounter(); _remoteManager.RequestDailyTaken(errorOrder); }
-		public void CheckNews(string language){ StartDataLoadingCounter(); _remoteManager.RequestCheckNews(language); }
-		public void NewsTaken(int newsId, int errorOrder){ StartDataLoadingCounter(); _remoteManager.RequestNewsTaken(newsId, errorOrder); }
-		public void TakeBox(string type, string[] objectIds){ StartDataLoadingCounter(); _remoteManager.RequestTakeBox(type, objectIds); }
-		public void RankPlayer(int rankType){ StartDataLoadingCounter(); _remoteManager.RequestTopPlayer(rankType); }
-		public void GamePlay(string game, string typeId, string[] names, int[] bonusIds){ StartDataLoadingCounter(); _remoteManager.RequestGamePlay(game, typeId, names, bonusIds); }
-		public void FBLogin(string fbUserId, string fbName){ StartDataLoadingCounter(); _remoteManager.RequestFBLogin(fbUserId, fbName); }
-		public void FBLogout(){ StartDataLoadingCounter(); _remoteManager.RequestFBLogout(); }
-		public void FBShare(int type){ StartDataLoadingCounter(); _remoteManager.RequestFBShare(type); }
+
+		public void BuyItem(string itemId, int amount, int errorOrder){
+			StartDataLoadingCounter();
+			Debug.Log("BuyItem");
+			_remoteManager.RequestBuyItem(itemId, amount, errorOrder);
+		}
+
+		public void SellItem(string itemObjectId, int errorOrder){
+			StartDataLoadingCounter();
+			Debug.Log("SellItem");
+			_remoteManager.RequestSellItem(itemObjectId, errorOrder);
+		}
+
+		public void UseItem(string itemObjectId, int errorOrder){
+			StartDataLoadingCounter();
+			Debug.Log("UseItem");
+			_remoteManager.RequestUseItem(itemObjectId, errorOrder);
+		}
+
+		public void OpenChest(string chestObjectId, string keyObjectId, int errorOrder){
+			StartDataLoadingCounter();
+			Debug.Log("OpenChest");
+			_remoteManager.RequestOpenChest(chestObjectId, keyObjectId, errorOrder);
+		}
+
+		public void MakeItem(int recipeId){
+			StartDataLoadingCounter();
+			Debug.Log("MakeItem");
+			_remoteManager.RequestMakeItem(recipeId);
+		}
+
+		public void SetVIP(string functionName, int price, int activeAddDays){
+			StartDataLoadingCounter();
+			Debug.Log("SetVIP");
+			_remoteManager.RequestSetVIP(functionName, price, activeAddDays);
+		}
+
+		public void RefreshMonsterInGeneral(int index, int errorOrder){
+			StartDataLoadingCounter();
+			Debug.Log("RefreshMonsterInGeneral");
+			_remoteManager.RequestRefreshMonsterInGeneral(index, errorOrder);
+		}
+
+		public void TakOutMonster(int index, string currency, int errorOrder){
+			StartDataLoadingCounter();
+			Debug.Log("TakOutMonster");
+			_remoteManager.RequestTakOutMonster(index, currency, errorOrder);
+		}
+
+		public void AssignedSummon(string monsterId, int crystal, int itemId){
+			StartDataLoadingCounter();
+			Debug.Log("AssignedSummon");
+			_remoteManager.RequestAssignedSummon(monsterId, crystal, itemId);
+		}
+
+		public void GainGold(int amount){
+			StartDataLoadingCounter();
+			Debug.Log("GainGold");
+			_remoteManager.RequestGainGold(amount);
+		}
+
+		public void OpenEventReward(string level, int cost){
+			StartDataLoadingCounter();
+			Debug.Log("OpenEventReward");
+			_remoteManager.RequestOpenEventReward(level, cost);
+		}
+
+		public void StartBattle(int levelIndex, int mode, int stageIndex, bool needSyncAp, int attackWaves){
+			StartDataLoadingCounter();
+			Debug.Log("StartBattle");
+			_remoteManager.RequestStartBattle(levelIndex, mode, stageIndex, needSyncAp, attackWaves);
+		}
+
+		public void StartEventBattle(int eventID, int levelID, int stageID, bool needSyncAp, int errorOrder){
+			StartDataLoadingCounter();
+			Debug.Log("StartEventBattle");
+			_remoteManager.RequestStartEventBattle(eventID, levelID, stageID, needSyncAp, errorOrder);
+		}
+
+		public void TakeLevelReward(int levelIndex, int mode, int rewardStep, int errorOrder){
+			StartDataLoadingCounter();
+			Debug.Log("TakeLevelReward");
+			_remoteManager.RequestTakeLevelReward(levelIndex, mode, rewardStep, errorOrder);
+		}
+
+		public void stageReset(int levelIndex, int mode, int stageIndex, int errorOrder){
+			StartDataLoadingCounter();
+			Debug.Log("stageReset");
+			_remoteManager.RequestStageReset(levelIndex, mode, stageIndex, errorOrder);
+		}
+
+		public void takeTitle(string classId){
+			StartDataLoadingCounter();
+			Debug.Log("takeTitle");
+			_remoteManager.RequestTakeTitle(classId);
+		}
+
+		public void CompleteQuest(string questId, int step, int errorOrder){
+			StartDataLoadingCounter();
+			Debug.Log("CompleteQuest");
+			_remoteManager.RequestCompleteQuest(questId, step, errorOrder);
+		}
+
+		public void DailyTaken(int errorOrder){
+			StartDataLoadingCounter();
+			Debug.Log("DailyTaken");
+			_remoteManager.RequestDailyTaken(errorOrder);
+		}
+
+		public void CheckNews(string language){
+			StartDataLoadingCounter();
+			Debug.Log("CheckNews");
+			_remoteManager.RequestCheckNews(language);
+		}
+
+		public void NewsTaken(int newsId, int errorOrder){
+			StartDataLoadingCounter();
+			Debug.Log("NewsTaken");
+			_remoteManager.RequestNewsTaken(newsId, errorOrder);
+		}
+
+		public void TakeBox(string type, string[] objectIds){
+			StartDataLoadingCounter();
+			Debug.Log("TakeBox");
+			_remoteManager.RequestTakeBox(type, objectIds);
+		}
+
+		public void RankPlayer(int rankType){
+			StartDataLoadingCounter();
+			Debug.Log("RankPlayer");
+			_remoteManager.RequestTopPlayer(rankType);
+		}
+
+		public void GamePlay(string game, string typeId, string[] names, int[] bonusIds){
+			StartDataLoadingCounter();
+			Debug.Log("GamePlay");
+			_remoteManager.RequestGamePlay(game, typeId, names, bonusIds);
+		}
+
+		public void FBLogin(string fbUserId, string fbName){
+			StartDataLoadingCounter();
+			Debug.Log("FBLogin");
+			_remoteManager.RequestFBLogin(fbUserId, fbName);
+		}
+
+		public void FBLogout(){
+			StartDataLoadingCounter();
+			Debug.Log("FBLogout");
+			_remoteManager.RequestFBLogout();
+		}
+
+		public void FBShare(int type){
+			StartDataLoadingCounter();
+			Debug.Log("FBShare");
+			_remoteManager.RequestFBShare(type);
+		}
 
 		//------------------------------------------------------------//
 		//
