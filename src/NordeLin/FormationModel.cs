@@ -351,8 +351,7 @@ namespace NordeLin
         }
 
         /// <summary>
-        /// The counters change even when the slot is already empty. Callers should only pass
-        /// occupied slots, or the deployed count falls below the real number.
+        /// Only an occupied slot changes the counters; an empty slot is left as it is.
         /// </summary>
         public void UnassignFromFormation(int assignedIndex)
         {
@@ -383,10 +382,10 @@ namespace NordeLin
                 assignedAUII.Level = 0;
                 assignedAUII.Model = this;
                 assignedAUII.SpecialKind = 0;           
+                HudContext.CurrentDeployedAttackUnitCount--;      
+                HudContext.AttackPower -= assignedAUII.AttackPower;
             }
             HudContext.PreparedAttackUnitCount = preparedAttackUnitInfos.Count;
-            HudContext.CurrentDeployedAttackUnitCount--;      
-            HudContext.AttackPower -= assignedAUII.AttackPower;
                    
         }
 

@@ -56,7 +56,7 @@ public sealed class FB
     {
         Engine.Print("[FB] " + call + " -> cancelled");
         if (callback != null)
-            Engine.Dispatch(() => callback(new FBResult("{\"cancelled\":true}", "cancelled")));
+            Engine.Dispatch(() => callback(new FBResult("{\"cancelled\":true}", null)));
     }
 }
 

@@ -76,8 +76,9 @@ namespace Game.Tests
             Play();
             Do("call BasicInfoModel.FacebookLogin", "call BasicInfoModel.FacebookShare", "call FBManager.FacebookInvite",
                "call BasicInfoModel.FacebookLogout");
-            Assert.True(Logged("[G] HUD/ Preparation/ Camp/ FacebookLoginCanceled"));
-            Assert.True(Logged("FB Share Failed") && Logged("[FB] AppRequest"));
+            Assert.Equal(2, CountLogged("[G] HUD/ Preparation/ Camp/ FacebookLoginCanceled"));
+            Assert.True(Logged("Request cancelled") && !Logged("FB Share Failed") && Logged("[FB] AppRequest"));
+            Assert.False(Logged("Exception"));
             Assert.False(SentCall("FBLogin", "") || SentCall("FBShare", ""));
             Assert.True(SentCall("FBLogout", "{}"));
             Assert.Equal("Login Now", Basic.FacebookName);

@@ -57,6 +57,11 @@ namespace Game.Tests
             Assert.Equal(3, Formation.CurrentDeployedAttackUnitCount);
             Assert.Equal(0, Formation.CaptainAttackUnitInfos.GetItem(0).Mode);
             Assert.Equal(string.Empty, Formation.CaptainAttackUnitInfos.GetItem(0).ObjectId);
+            power = Formation.AttackPower;
+            Run("action UnassignFromFormation " + FormationModelArg + " AssignedFormationIndex=7",
+                "action UnassignFromFormation " + FormationModelArg + " AssignedFormationIndex=0");
+            Assert.Equal(3, Formation.CurrentDeployedAttackUnitCount);
+            Assert.Equal(power, Formation.AttackPower);
         }
 
         [Fact]
