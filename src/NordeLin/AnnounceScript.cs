@@ -264,7 +264,7 @@ namespace NordeLin
         }
 
         /// <summary>
-        /// Gathers the selected entries and sends their ids to TakeBox under the action name in
+        /// Gathers the listed entries and sends their ids to TakeBox under the action name in
         /// type. If nothing was gathered, no request is sent.
         /// </summary>
         public void TakeGift(string type, Collection<AnnounceInfoItem> announceInfos)
@@ -273,6 +273,7 @@ namespace NordeLin
             for (int i = 0; i < announceInfos.Count; i++)
             {
                 var info = announceInfos.GetItem(i);
+                items.Add(info.ObjectId);
             }
 
             int length = items.Count;

@@ -534,8 +534,8 @@ namespace NordeLin
 
 		/// <summary>
 		/// check true ticks unticked entries until the limit is reached, or shows the limit message
-		/// if it is already full. check false clears every tick and zeroes the totals. Both record
-		/// the select-all state for later rebuilds.
+		/// if it is already full. check false clears every tick and zeroes that kind's totals. Both
+		/// record the select-all state for later rebuilds.
 		/// </summary>
 		public void CheckAll(bool check)
 		{
@@ -591,7 +591,6 @@ namespace NordeLin
 						{
 							HudContext.HasMonsterChecked++;
 							HudContext.SumMonsterGiftToCrystal = HudContext.SumMonsterGiftToCrystal + info.GiftToCrystal;
-							HudContext.SumItemGiftToGold = HudContext.SumItemGiftToGold + info.GiftToGold;
 							info.IsChecked = true;
 						}
 					}
@@ -607,7 +606,6 @@ namespace NordeLin
 					currentAllMonsterCheck = false;
 					HudContext.HasMonsterChecked = 0;
 					HudContext.SumMonsterGiftToCrystal = 0;
-					HudContext.SumItemGiftToGold = 0;
 					for (int i = 0; i < HudContext.GiftMonsterInfos.Count; i++)
 					{
 						var info = HudContext.GiftMonsterInfos.GetItem(i);

@@ -60,7 +60,7 @@ namespace Game.Tests
         [Fact]
         public void GiftBoxListsBothKindsCountsStacksAndClaimsTheTicked()
         {
-            Play(d => Rec(d, "DepositBox", "box01")["amount"] = 3);
+            Play(d => { Rec(d, "DepositBox", "box01")["amount"] = 3; Rec(d, "DepositBox", "box03")["itemId"] = "102"; });
             GiftBoxHudContext g = Find<GiftBoxViewModel>().HudContext;
             Assert.Equal(2, g.GiftItemInfos.Count);
             Assert.Equal(1, g.GiftMonsterInfos.Count);
@@ -71,6 +71,11 @@ namespace Game.Tests
             Assert.Equal(1, g.HasItemChecked);
             Run("call GiftBoxViewModel.HudContext.GiftItemInfos[0].Check");
             Assert.Equal(120, g.SumItemGiftToGold);
+            Run("action GiftBoxSelectKind GiftKind=1", "call GiftBoxViewModel.HudContext.UnCheckAll");
+            Assert.Equal(120, g.SumItemGiftToGold);
+            Run("call GiftBoxViewModel.HudContext.CheckAll");
+            Assert.Equal(120, g.SumItemGiftToGold);
+            Assert.Equal(3.125f, g.SumMonsterGiftToCrystal);
             Do("call GiftBoxViewModel.HudContext.Claim", "call GiftBoxViewModel.HudContext.Make");
             Assert.True(SentCall("TakeBox", "{\"type\":\"GiftToItems\",\"objectIds\":[\"box01\",\"box02\"]}"));
             Assert.True(SentCall("TakeBox", "{\"type\":\"MonsterToStamp\",\"objectIds\":[\"box03\"]}"));
@@ -168,15 +173,14 @@ namespace Game.Tests
         }
 
         [Fact]
-        public void AnnounceListsTheBoxesAndItsClaimSendsNothing()
+        public void AnnounceListsTheBoxesAndClaimsThem()
         {
             Play();
-            int sent = Sent();
             Do("call AnnounceModel.SetAnnounce", "call AnnounceViewModel.HudContext.Claim");
             AnnounceHudContext a = Find<AnnounceViewModel>().HudContext;
             Assert.Equal(new[] { "box01", "box02" }, Enumerable.Range(0, 2).Select(i => a.AnnounceItemInfos.GetItem(i).ObjectId));
             Assert.Equal("StoreHouse", PlayerPrefs.GetString("NeedUpdateId"));
-            Assert.Equal(sent, Sent());
+            Assert.True(SentCall("TakeBox", "{\"type\":\"GiftToItems\",\"objectIds\":[\"box01\",\"box02\"]}"));
         }
 
         [Fact]
