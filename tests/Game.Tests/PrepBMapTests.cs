@@ -105,6 +105,27 @@ namespace Game.Tests
         }
 
         [Fact]
+        public void AfterARetreatOrAnExitTheScreensFillAgainAndTheNextBattleStarts()
+        {
+            Play();
+            Island(0);
+            foreach (string leave in new[] { "call BattleUI.PressRetreat", "call BattleUI.PressExit" })
+            {
+                Do("call StageSelectionViewModel.HudContext.StartBattling");
+                Assert.Equal("Battle", Application.loadedLevelName);
+                Do(leave);
+                Assert.Equal("Preparation", Application.loadedLevelName);
+                Assert.Equal(2, Map.MapLevelInfos.Count);
+                Assert.Equal(10, Stage.StageInfos.Count);
+                Assert.Equal(6, Find<TempleViewModel>().HudContext.MonsterInfos.Count);
+                Assert.Equal("Aldric", Find<BasicInfoViewModel>().HudContext.Name);
+                Do("action OpenStageSelectView");
+            }
+            Do("call StageSelectionViewModel.HudContext.StartBattling");
+            Assert.Equal("Battle", Application.loadedLevelName);
+        }
+
+        [Fact]
         public void WavesCycleWithinTheWinsLeftOnThreeStarsAndALockedStageTakesTheLockedColour()
         {
             Play(MultiPlay);

@@ -152,21 +152,23 @@ namespace NordeLin.Common {
 					return;
 				}else if(sceneStatus == "WinBattle"){
 					Debug.Log("SceneStatus = WinBattle");
-					// After a won battle only items and monsters are fetched again; the other
-					// flags keep their earlier true values, so the guard can finish as soon as
-					// these two handlers return.
+					// After a battle (won or lost) the new screens are filled from the data already
+					// held, then items and monsters are fetched again and refill them; the flags
+					// keep their earlier true values, so the guard does not wait for these two.
 					TempleModel templeModel = FindObjectOfType<TempleModel>();
 					if(templeModel != null){
 						templeModel.ResetBattleCounter();
 					}
+					NotifyPlayerDataFinished();
 					_remoteManager.RequestPlayerOwnedItem();
 					_remoteManager.RequestPlayerOwnedMonster();
 					StartCoroutine(GuardForGettingPlayerData());
 					return;
 				}else if(sceneStatus == "Retreat"){
 					Debug.Log("SceneStatus = Retreat");
-					// Nothing is requested on retreat; the guard only re-broadcasts DataReady from
-					// flags already set.
+					// Nothing is requested on retreat; the new screens are filled from the data
+					// already held and the guard re-broadcasts DataReady from flags already set.
+					NotifyPlayerDataFinished();
 					StartCoroutine(GuardForGettingPlayerData());
 					return;
 				}
@@ -235,7 +237,29 @@ namespace NordeLin.Common {
 			PlayMakerFSM.BroadcastEvent("[G] HUD/ Preparation/ HUDM/ DataReady");
 		}
 
+		/// <summary>
+		/// Raises every player update event from the data already held, with no data fetch.
+		/// </summary>
 		private void NotifyPlayerDataFinished(){
+			if(PlayerBasicUpdated != null)
+				PlayerBasicUpdated(this, EventArgs.Empty);
+			if(PlayerOwnedMonsterUpdated != null)
+				PlayerOwnedMonsterUpdated(this, EventArgs.Empty);
+			if(PlayerOwnedItemUpdated != null)
+				PlayerOwnedItemUpdated(this, EventArgs.Empty);
+			if(PlayerOwnedQuestUpdated != null)
+				PlayerOwnedQuestUpdated(this, EventArgs.Empty);
+			if(PlayerOwnedSummonerUpdated != null)
+				PlayerOwnedSummonerUpdated(this, EventArgs.Empty);
+			NotifyStageOnlyDataFinished();
+			if(PlayerBuildingUpdated != null)
+				PlayerBuildingUpdated(this, EventArgs.Empty);
+			if(PlayerTitleUpdated != null)
+				PlayerTitleUpdated(this, EventArgs.Empty);
+			if(PlayerRefreshedMonsterUpdated != null)
+				PlayerRefreshedMonsterUpdated(this, EventArgs.Empty);
+			if(DepositBoxUpdated != null)
+				DepositBoxUpdated(this, EventArgs.Empty);
 		}
 
 		/// <summary>
