@@ -488,6 +488,8 @@ public class BattleUI : MonoBehaviour {
 	
 	public void PressHome()
 	{
+		PlayerPrefs.SetString("SceneStatus","WinBattle");
+
 		PlayButtonSound();
 		
 		_startGamePlay = false;

@@ -264,7 +264,7 @@ namespace NordeLin
         }
 
         /// <summary>
-        /// Gathers the listed entries and sends their ids to TakeBox under the action name in
+        /// Gathers the selected entries and sends their ids to TakeBox under the action name in
         /// type. If nothing was gathered, no request is sent.
         /// </summary>
         public void TakeGift(string type, Collection<AnnounceInfoItem> announceInfos)

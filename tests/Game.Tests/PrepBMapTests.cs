@@ -109,7 +109,7 @@ namespace Game.Tests
         {
             Play();
             Island(0);
-            foreach (string leave in new[] { "call BattleUI.PressRetreat", "call BattleUI.PressExit" })
+            foreach (string leave in new[] { "call BattleUI.PressHome", "call BattleUI.PressRetreat", "call BattleUI.PressExit" })
             {
                 Do("call StageSelectionViewModel.HudContext.StartBattling");
                 Assert.Equal("Battle", Application.loadedLevelName);
