@@ -34,8 +34,8 @@ public class BattleContext : MonoBehaviour
 	public List<Monster> RefOpponentMonster = new List<Monster>();
 
 	//Defeat conditions
-	bool _noMoreAllySummoner = true;
-	bool _noMoreOpponentSummoner = true;
+	bool _noMoreAllySummoner = false;
+	bool _noMoreOpponentSummoner = false;
 	
 	//check conditions
 	int _battleResultStar = 0;
@@ -121,8 +121,8 @@ public class BattleContext : MonoBehaviour
 
 		}
 
-		// Both flags start true, so an empty ally list ends the fight with -1 straight away unless
-		// the list gets filled before the first Update.
+		// Both flags start false and are set by NoMoreSummoner, so an empty ally list ends the
+		// fight with -1 only once no ally summoner remains.
 		if (_noMoreAllySummoner == true && _allyMonster.Count == 0) { 
 			_battleResultStar = -1;
 			_gamePlayOver = true;

@@ -57,7 +57,7 @@ namespace Game.Tests
             Run("call BattleUI.PressBattle", "call BattleUI.GamePlayStart");
             Assert.True(Engine.RunUntil(() => star != null, 125));
             Assert.InRange(star.Value, -1, 4);
-            Assert.True(star < 0 ? context._allyMonster.Count == 0 : context._assignedOpponent.Count == 0);
+            Assert.True(star < 0 ? context._allyMonster.Count == 0 || context.battleTime >= context.maxBattleTime : context._assignedOpponent.Count == 0);
             Assert.True(context.RefAllyMonster.Concat(context.RefOpponentMonster).Count(m => m._monsterPreparation.selfHp <= 0) >= 7);
             Assert.True(EffectCount("Spear") > 0 && EffectCount("Magic Hit") > 0 && EffectCount("Skill Area") > 0 && EffectCount("Witch Effect") > 0);
             Engine.Seconds(1.5f);
@@ -108,11 +108,18 @@ namespace Game.Tests
         {
             StartBattle(10, 10);
             if (hpRatio == -1f) context.battleTime = context.maxBattleTime;
-            else if (hpRatio == -2f) context._allyMonster.Clear();
+            else if (hpRatio == -2f)
+            {
+                context._allyMonster.Clear();
+                Engine.Seconds(1.5f);
+                Assert.Null(star);
+                Find<SummonerManager>().GetSummonerList(SideType.Opponent).Clear();
+            }
             else
             {
                 context._allyHpCurrent = context._allyHpMax * hpRatio;
                 context._assignedOpponent.Clear();
+                Find<SummonerManager>().GetSummonerList(SideType.Ally).Clear();
             }
             Engine.Seconds(1.5f);
             Assert.Equal(expected, star);
