@@ -1818,15 +1818,15 @@ public class BattleMonsterAbilityDB : GoogleDBTable {
 	public override void UpdateValues(Dictionary<uint, List<string>> data) {
 		// A missing row is not an error: the entry keeps its preset or previously updated values.
 		if(!data.ContainsKey(row)) return;
-		// Int32.Parse and Single.Parse without a culture argument use the current culture. Empty
-		// or non-numeric cells throw FormatException, and integers outside the int range throw
-		// OverflowException.
+		// Int32.Parse without a culture argument uses the current culture, and Single.Parse here
+		// uses the invariant culture. Empty or non-numeric cells throw FormatException, and
+		// integers outside the int range throw OverflowException.
 		MonsterID = System.Int32.Parse(data[row][1]);
 		VisualIndex = System.Int32.Parse(data[row][2]);
-		// The sheet's decimal separator must match the current culture. Under a culture that uses
-		// a comma as its decimal separator, "0.7" is not read as 0.7.
-		MoveSpeed = System.Single.Parse(data[row][3]);
-		AttackSpeed = System.Single.Parse(data[row][4]);
+		// Decimal cells are read with the invariant culture, so the sheet's dot separator is
+		// understood whatever the device culture is.
+		MoveSpeed = System.Single.Parse(data[row][3], System.Globalization.CultureInfo.InvariantCulture);
+		AttackSpeed = System.Single.Parse(data[row][4], System.Globalization.CultureInfo.InvariantCulture);
 		// Enum.Parse is case-sensitive here, so "near" throws ArgumentException. It also accepts
 		// numeric text: "1" gives Far, and "9" gives a value no member names, without any error.
 		MonsterAttackType = (eMonsterAttackType)System.Enum.Parse(typeof(eMonsterAttackType), data[row][5]);
@@ -1835,8 +1835,8 @@ public class BattleMonsterAbilityDB : GoogleDBTable {
 		MonsterType = System.Int32.Parse(data[row][8]);
 		SummonerType = System.Int32.Parse(data[row][9]);
 		ChangeRate = System.Int32.Parse(data[row][10]);
-		AttackRangeLongest = System.Single.Parse(data[row][11]);
-		AttackRangeShortest = System.Single.Parse(data[row][12]);
+		AttackRangeLongest = System.Single.Parse(data[row][11], System.Globalization.CultureInfo.InvariantCulture);
+		AttackRangeShortest = System.Single.Parse(data[row][12], System.Globalization.CultureInfo.InvariantCulture);
 		AttackRangeMaxAngle = System.Int32.Parse(data[row][13]);
 		ResummonTime = System.Int32.Parse(data[row][14]);
 	}
