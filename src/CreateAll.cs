@@ -987,6 +987,7 @@ public class CreateAll : MonoBehaviour {
 				summonerData.selfDef = data.summonerDef;
                 summonerData.selfEffectFight = data.summonerEffectFight;
 				summonerData.summonerAmount = data.summonerAmount;
+				summonerData.summonerAttackSpeed = data.summonerAttackSpeed;
 
 				RefSetMonsterValue.CreateMonsterFromServer(data.monsterNumber, data.monsterFormation, data.monsterSide, monsterData, monsterSkillData, data);
 				
