@@ -539,7 +539,7 @@ public class Monster : MonoBehaviour {
 
             // If no target was found, even by the type-based fallback, firstTargetDie switches all
             // later attempts to the type-based search.
-            if (!specificOpponent && !specificSummoner)
+            if (!specificOpponent && !specificSummoner && (!formationMonster || formationMonster._specificOpponentHole.Count >= 3))
             {
                 firstTargetDie = true;
             }
@@ -704,6 +704,7 @@ public class Monster : MonoBehaviour {
 
                 specificOpponent = null;
                 specificSummoner = null;
+                _moveFinish = false;
 
                 specificOpponent = _opponent;
                 specificMagicCircle = specificOpponent.selfMagicCircle;
@@ -724,6 +725,7 @@ public class Monster : MonoBehaviour {
 
             specificOpponent = null;
             specificSummoner = null;
+            _moveFinish = false;
 
             specificSummoner = _summoner;
             specificMagicCircle = specificSummoner.targetMagicCircle;
