@@ -2916,9 +2916,9 @@ public class MonsterAbilityDB : GoogleDBTable
 		TomeLock = int.Parse(data[row][19]);
 		Price = int.Parse(data[row][20]);
 		OfferingID = int.Parse(data[row][21]);
-		// float.Parse uses the current thread culture. Under a culture with a comma decimal
-		// separator, a cell such as "0.7813" may throw or be read as a different number.
-		GiftToCrystal = float.Parse(data[row][22]);
+		// float.Parse uses the invariant culture, so a cell such as "0.7813" reads the same
+		// number under any device culture.
+		GiftToCrystal = float.Parse(data[row][22], System.Globalization.CultureInfo.InvariantCulture);
 		GiftToGold = int.Parse(data[row][23]);
 	}
 }
