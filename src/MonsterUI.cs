@@ -70,8 +70,8 @@ public class MonsterUI : MonoBehaviour
 	private void HandleHPChanged(object sender, HPEventArgs e)
 	{
 		MonsterPreparation _monsterPreparation = sender as MonsterPreparation;
-		// displayHp and isSkillHit are stored before the sender check because delayed
-		// HpDisplayBySkill calls read them later; a newer event overwrites them for pending calls.
+		// displayHp and isSkillHit are stored before the sender check; delayed HpDisplayBySkill
+		// calls restore this event's values before they run.
 		displayHp = e.SkillPerDamage;
 		isSkillHit = e.SkillHit;
 
@@ -89,7 +89,7 @@ public class MonsterUI : MonoBehaviour
 				}
 				else if(i > 0)
 				{
-					Invoke("HpDisplayBySkill", i * 0.4f);
+					StartCoroutine(DelayedHpDisplay(e.SkillPerDamage, e.SkillHit, i * 0.4f));
 				}
 				
 			}
@@ -111,6 +111,14 @@ public class MonsterUI : MonoBehaviour
 	public void UnregisterEventForMonsterPreparation(MonsterPreparation monsterPreparation)
 	{
 		monsterPreparation.HPChanged -= HandleHPChanged;
+	}
+
+	private System.Collections.IEnumerator DelayedHpDisplay(float damage, bool skillHit, float delay)
+	{
+		yield return new WaitForSeconds(delay);
+		displayHp = damage;
+		isSkillHit = skillHit;
+		HpDisplayBySkill();
 	}
 	
 	//display hp 
