@@ -153,13 +153,15 @@ namespace NordeLin.Common {
 				}else if(sceneStatus == "WinBattle"){
 					Debug.Log("SceneStatus = WinBattle");
 					// After a battle (won or lost) the new screens are filled from the data already
-					// held, then items and monsters are fetched again and refill them; the flags
-					// keep their earlier true values, so the guard does not wait for these two.
+					// held, then items and monsters are fetched again and refill them; their two
+					// flags are cleared, so the guard waits for the fresh data.
 					TempleModel templeModel = FindObjectOfType<TempleModel>();
 					if(templeModel != null){
 						templeModel.ResetBattleCounter();
 					}
 					NotifyPlayerDataFinished();
+					_playerOwnedItemUpdated = false;
+					_playerOwnedMonsterUpdated = false;
 					_remoteManager.RequestPlayerOwnedItem();
 					_remoteManager.RequestPlayerOwnedMonster();
 					StartCoroutine(GuardForGettingPlayerData());
