@@ -61,7 +61,15 @@ namespace NordeLin.Common {
         }
 
         public void UserCallBack(FBResult result) {
+            if (result == null || result.Error != null) {
+                Debug.LogError("UserCallBack: request failed");
+                return;
+            }
             IDictionary dict = Json.Deserialize(result.Text) as IDictionary;
+            if (dict == null || !dict.Contains("name") || dict["name"] == null) {
+                Debug.LogError("UserCallBack: name not found in response");
+                return;
+            }
 
             string name = dict["name"].ToString();
 
