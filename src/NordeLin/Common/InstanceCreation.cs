@@ -38,7 +38,7 @@ namespace NordeLin.Common
                     //檢查Unique，判斷是否已實例化過此物件(Prefab)
                     var instancingPrefab = instancingPrefabContext.IntancingPrefab;
 
-                    if (instancingPrefabContext.Unique)
+                    if (instancingPrefabContext.Unique && instancingPrefab != null)
                     {
                         var alreadyExistObject = GameObject.Find(instancingPrefab.name);
                         if (alreadyExistObject == null)
