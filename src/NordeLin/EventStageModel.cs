@@ -9,7 +9,7 @@ namespace NordeLin
 {
     /// <summary>
     /// Screen model for the event stages. It keeps HudContext.EventStageInfos the same length as
-    /// the player's stage list by reusing existing rows, and it turns DataManager events into a
+    /// the player's level-sorted stage list by reusing existing rows, and it turns DataManager events into a
     /// refresh or a scene change.
     /// </summary>
     public class EventStageModel : MonoBehaviour
@@ -139,7 +139,7 @@ namespace NordeLin
 
             // Rows are only added at the end or removed from the end, so existing rows and their
             // bindings are reused.
-            int difference = playerEventStageList.Count - eventStageInfos.Count;
+            int difference = orderedPlayerEventStageList.Count - eventStageInfos.Count;
             if (difference != 0)
             {
                 AddOrRemoveItemInfoPlaceHolder(eventStageInfos, difference);
