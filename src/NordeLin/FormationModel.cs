@@ -447,9 +447,9 @@ namespace NordeLin
 
             if (assignedOtherAUII.Mode == 0)
             {
-                assignedOtherAUII.Mode = 1;
+                assignedAUII.Index = assignedIndex;
                 assignedOtherAUII.Index = assignedIndexOther;
-                assignedOtherAUII.Model = this;
+                assignedAUII.Model = this;
             }
             else if (assignedOtherAUII.Mode == 1)
             {
@@ -703,12 +703,13 @@ namespace NordeLin
                 int skillAAttack = 0;
                 int skillADefense = 0;
 
-                // Each pass, skill stats come from the last entry in Skill.Values. A stat is
+                // On the first pass, skill stats come from the last entry in Skill.Values. A stat is
                 // zeroed only when the monster's SkillIDList holds 0 at that pass's position. This
                 // needs SkillIDList to have at least 3 entries and each skill list to have at
                 // least 3 values.
                 for (int i = 0; i < 3; i++)
                 {
+                    if (i == 0)
                     foreach (var skill in playerSkill)
                     {
                              skillAHp = skill[0];
@@ -861,6 +862,7 @@ namespace NordeLin
 
                 for (int i = 0; i < 3; i++)
                 {
+                    if (i == 0)
                     foreach (var skill in playerSkill)
                     {
                              skillAHp = skill[0];

@@ -33,6 +33,8 @@ namespace Game.Tests
             Assert.True(Logged("[G] HUD/ Preparation/ Formation/ DeployReq"));
             Run("action AssignIntoFormation " + FormationModelArg + " OutsideFormationIndex=0 AssignedFormationIndex=0",
                 "action UnassignFromFormation " + FormationModelArg + " AssignedFormationIndex=6",
+                "action AssignChangeInFormation " + FormationModelArg + " AssignedFormationIndex=0 AssignedFormationIndexOther=1",
+                "action AssignChangeInFormation " + FormationModelArg + " AssignedFormationIndex=0 AssignedFormationIndexOther=1",
                 "action AssignChangeInFormation " + FormationModelArg + " AssignedFormationIndex=0 AssignedFormationIndexOther=1");
             Assert.Equal("mon06", Formation.SelectedAttackUnitInfos.GetItem(1).ObjectId);
             Assert.Equal(4, Formation.CurrentDeployedAttackUnitCount);
