@@ -103,7 +103,8 @@ namespace NordeLin {
 
         #region Event handlers
         void OnSinupContinue(Task t) {
-            _justSignUp = true;
+            // A failed sign-up still tries the login again, but does not count as a new account.
+            _justSignUp = !t.IsFaulted && !t.IsCanceled;
             Loom.DispatchToMainThread(() => {
                 Debug.Log("Sign up done, try to login again");
                 TryToLogin();
