@@ -36,7 +36,7 @@ namespace Parse
         public string ObjectId
         {
             get { return (string)Data["objectId"]; }
-            internal set { Data["objectId"] = value; }
+            set { Data["objectId"] = value; }
         }
 
         internal static string ClassNameOf(Type type)

@@ -94,13 +94,12 @@ namespace NordeLin.ParseData.Player {
         }
 
         /// <summary>
-        /// This is declared as an ordinary string property backed by GetProperty and SetProperty,
-        /// like the other fields here.
+        /// This is declared as a string property that passes through to the built-in object id.
         /// </summary>
         [ParseFieldName("objectId")]
         public string ObjectId {
-            get { return GetProperty<string>("ObjectId"); }
-            set { SetProperty<string>(value, "ObjectId"); }
+            get { return base.ObjectId; }
+            set { base.ObjectId = value; }
         }
 
         [ParseFieldName("playerId")]
