@@ -605,6 +605,7 @@ namespace NordeLin
                 }
                 //summoner
                 List<PlayerOwnedSummoner> summoners = this._cachedDataManager.PlayerOwnedSummonerCollection.Datas;
+                monsterInfo.CurrentSummonerGroupAmount = 0;
                 for (int j = 0; j < 3; j++)
                 {
                     SummonerInfoItem summoner = monsterInfo.SummonerInfos.GetItem(j);
@@ -619,6 +620,7 @@ namespace NordeLin
                     int rndIndex = ((j * 2) + 1);
                     string rndId = this.GetSummonerId(rndIndex);
                     string objectId = string.Empty;
+                    summoner.LinkWithMonster = false;
                     foreach (PlayerOwnedSummoner playerSummoner in summoners)
                     {
                         string summonerId1 = playerSummoner.SummonerId;
