@@ -151,7 +151,7 @@ public class EventLevelInfoDB : GoogleDBTable
 		if (!data.ContainsKey(row)) return;
 
 		// Parsing can throw part-way through, leaving the earlier fields already overwritten.
-		// float.Parse follows the current culture's decimal separator.
+		// float.Parse uses the invariant culture, so the decimal separator is always a dot.
 		EventID = int.Parse(data[row][1]);
 		LevelTitle = data[row][2];
 		LevelTitleKey = data[row][3];
@@ -159,9 +159,9 @@ public class EventLevelInfoDB : GoogleDBTable
 		DefaultIslandSpriteName = data[row][5];
 		LevelCount = int.Parse(data[row][6]);
 		// Colour channels are kept on a 0-255 scale, for example 255, 175, 0 for the first row.
-		FlagColorR = float.Parse(data[row][7]);
-		FlagColorG = float.Parse(data[row][8]);
-		FlagColorB = float.Parse(data[row][9]);
+		FlagColorR = float.Parse(data[row][7], System.Globalization.CultureInfo.InvariantCulture);
+		FlagColorG = float.Parse(data[row][8], System.Globalization.CultureInfo.InvariantCulture);
+		FlagColorB = float.Parse(data[row][9], System.Globalization.CultureInfo.InvariantCulture);
 	}
 }
 

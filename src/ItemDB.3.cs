@@ -468,15 +468,15 @@ public partial class ItemDB : GoogleDBTable
         PurchasePrice = int.Parse(data[row][10]);
         SellCurrency = data[row][11];
         SellPrice = int.Parse(data[row][12]);
-        // float.Parse and int.Parse follow the current culture and throw on empty or malformed
+        // float.Parse uses the invariant culture; float.Parse and int.Parse throw on empty or malformed
         // cells, so one bad cell aborts the whole refresh loop in Update.
-        BaseChance = float.Parse(data[row][13]);
+        BaseChance = float.Parse(data[row][13], System.Globalization.CultureInfo.InvariantCulture);
         HpValue = int.Parse(data[row][14]);
         AttackValue = int.Parse(data[row][15]);
         DefenseValue = int.Parse(data[row][16]);
         LuckValue = int.Parse(data[row][17]);
         DodgeValue = int.Parse(data[row][18]);
-        GiftToCrystal = float.Parse(data[row][19]);
+        GiftToCrystal = float.Parse(data[row][19], System.Globalization.CultureInfo.InvariantCulture);
         GiftToGold = int.Parse(data[row][20]);
     }
 

@@ -543,11 +543,11 @@ public partial class MonsterSkillAbilityDB : GoogleDBTable
         this.UseType = ((MonsterSkillAbilityDB.eUseType)(int)Enum.Parse(typeof(MonsterSkillAbilityDB.eUseType), data[row][3]));
         this.UseValue = Int32.Parse(data[row][4]);
         this.TargetType = ((MonsterSkillAbilityDB.eTargetType)(int)Enum.Parse(typeof(MonsterSkillAbilityDB.eTargetType), data[row][5]));
-        // Single.Parse uses the current culture, so a decimal point in the sheet may fail or
-        // misread on devices whose culture uses a comma separator.
-        this.TargetRange = Single.Parse(data[row][6]);
+        // Single.Parse uses the invariant culture, so the sheet's decimal point reads the same
+        // on every device.
+        this.TargetRange = Single.Parse(data[row][6], System.Globalization.CultureInfo.InvariantCulture);
         this.TargetCount = Int32.Parse(data[row][7]);
-        this.HitRange = Single.Parse(data[row][8]);
+        this.HitRange = Single.Parse(data[row][8], System.Globalization.CultureInfo.InvariantCulture);
         this.HitRate = Int32.Parse(data[row][9]);
         this.HitCount = Int32.Parse(data[row][10]);
         this.Effect1Type = ((MonsterSkillAbilityDB.eEffect1Type)(int)Enum.Parse(typeof(MonsterSkillAbilityDB.eEffect1Type), data[row][11]));

@@ -164,16 +164,15 @@ public class SummonerAbilityDB : GoogleDBTable
         DescriptionEnglish = data[row][4];
         DescriptionEnglishKey = data[row][5];
         BaseHP = int.Parse(data[row][6]);
-        // float.Parse follows the current culture. A "6.5" cell may fail or read differently on
-        // devices that use a comma decimal separator.
-        AddHP = float.Parse(data[row][7]);
-        HPRateRank = float.Parse(data[row][8]);
+        // float.Parse uses the invariant culture, so a "6.5" cell reads the same on every device.
+        AddHP = float.Parse(data[row][7], System.Globalization.CultureInfo.InvariantCulture);
+        HPRateRank = float.Parse(data[row][8], System.Globalization.CultureInfo.InvariantCulture);
         BaseMP = int.Parse(data[row][9]);
-        AddMP = float.Parse(data[row][10]);
-        MPRateRank = float.Parse(data[row][11]);
+        AddMP = float.Parse(data[row][10], System.Globalization.CultureInfo.InvariantCulture);
+        MPRateRank = float.Parse(data[row][11], System.Globalization.CultureInfo.InvariantCulture);
         BaseDEF = int.Parse(data[row][12]);
-        AddDEF = float.Parse(data[row][13]);
-        DEFRateRank = float.Parse(data[row][14]);
+        AddDEF = float.Parse(data[row][13], System.Globalization.CultureInfo.InvariantCulture);
+        DEFRateRank = float.Parse(data[row][14], System.Globalization.CultureInfo.InvariantCulture);
         SuccessRates = int.Parse(data[row][15]);
         RequireItemID = int.Parse(data[row][16]);
         RequireItemAmount = int.Parse(data[row][17]);

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using System.Linq;
 using NordeLin.Common;
 using UnityEngine;
@@ -143,6 +144,24 @@ namespace Game.Tests
                 LegionDB.Update(sheet);
             }
             Assert.Equal(100, dm.GetLegionAll(1).LegionEXP);
+
+            var culture = CultureInfo.CurrentCulture;
+            var comma = (CultureInfo)CultureInfo.InvariantCulture.Clone();
+            comma.NumberFormat.NumberDecimalSeparator = ",";
+            comma.NumberFormat.NumberGroupSeparator = ".";
+            var flag = new Dictionary<uint, List<string>> { { 3, new List<string> { "", "1", "Kilauea", "LevelEventTitle1", "Military Flag_Boss", "Sky Island_06", "8", "255.0", "127.5", "0" } } };
+            try
+            {
+                CultureInfo.CurrentCulture = comma;
+                EventLevelInfoDB.Update(flag);
+                Assert.Equal(127.5f / 255f, dm.GetEventLevelInfoAll(1).FlagColor.g, 4);
+            }
+            finally
+            {
+                CultureInfo.CurrentCulture = culture;
+                flag[3][8] = "175.0";
+                EventLevelInfoDB.Update(flag);
+            }
         }
 
         [Fact]
