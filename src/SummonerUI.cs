@@ -56,8 +56,8 @@ public class SummonerUI : MonoBehaviour
 	void HandleSummonerHpChanged(object sender, SummonerHpEventArgs e)
 	{
 		SummonerProperty summonerProperty = sender as SummonerProperty;
-		// Stored in fields because delayed calls read them later; a newer hit before they run
-		// changes what they show.
+		// Stored in fields for HpDisplayBySkill; delayed calls restore this hit's values before
+		// they run.
 		displayHp = e.SkillPerDamage;
 		isSkillHit = e.SkillHit;
 
@@ -76,7 +76,7 @@ public class SummonerUI : MonoBehaviour
 				}
 				else if (i > 0)
 				{
-					Invoke("HpDisplayBySkill", i * 0.2f);
+					StartCoroutine(DelayedHpDisplay(e.SkillPerDamage, e.SkillHit, i * 0.2f));
 				}
 			}
 
@@ -91,6 +91,14 @@ public class SummonerUI : MonoBehaviour
 	public void UnregisterEventForSummonerProperty(SummonerProperty summonerProperty)
 	{
 		summonerProperty.SummonerHpChanged -= HandleSummonerHpChanged;
+	}
+
+	System.Collections.IEnumerator DelayedHpDisplay(float damage, bool skillHit, float delay)
+	{
+		yield return new WaitForSeconds(delay);
+		displayHp = damage;
+		isSkillHit = skillHit;
+		HpDisplayBySkill();
 	}
 
 	void HpDisplayBySkill()
