@@ -9,7 +9,7 @@ public class LevelMonsterLayoutIIDB : GoogleDBTable
 
     #region Member Variable
 	/// <summary>
-	/// The level 2 rows are not in the first commit, so the table ships empty.
+	/// The level 2 rows are missing from the sources, so the table ships empty.
 	/// </summary>
 	static Dictionary<LevelMonsterLayoutIIDBID, LevelMonsterLayoutIIDB> _db = new Dictionary<LevelMonsterLayoutIIDBID, LevelMonsterLayoutIIDB>()
 	{

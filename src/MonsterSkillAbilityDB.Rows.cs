@@ -3,7 +3,7 @@ using System.Collections.Generic;
 public partial class MonsterSkillAbilityDB : GoogleDBTable
 {
     /// <summary>
-    /// The skill rows are not in the first commit, so the table ships empty.
+    /// The skill rows are missing from the sources, so the table ships empty.
     /// </summary>
     static MonsterSkillAbilityDB()
     {

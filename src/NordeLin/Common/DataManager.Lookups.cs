@@ -132,7 +132,7 @@ namespace NordeLin.Common {
                 Defense = (int)(s.BaseDEF + (decimal)s.AddDEF * (level - 1)) };
         }
 
-        // The monster level exp and summoner level gold tables are not in the first commit.
+        // The monster level exp and summoner level gold tables are missing from the sources.
         public int GetMonsterLevelUpgradeExpAll(int level) {
             return 0;
         }
@@ -141,7 +141,7 @@ namespace NordeLin.Common {
             return 0;
         }
 
-        // The skill rows are not in the first commit: an empty record keeps the skill screens and the battle going.
+        // The skill rows are missing from the sources: an empty record keeps the skill screens and the battle going.
         public MonsterSkillAbilityClient GetMonsterSkillAbilityAll(int skillId, int skillLevel) {
             return Fill<MonsterSkillAbilityClient>(MonsterSkillAbilityDB.db.Values.FirstOrDefault(x => x.SkillID == skillId && x.SkillLevel == skillLevel))
                 ?? new MonsterSkillAbilityClient();
