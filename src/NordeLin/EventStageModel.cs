@@ -529,23 +529,23 @@ namespace NordeLin
             Color result = Color.white;
             if (rank == 1)//gray
             {
-                result = new Color(0.6666667f, 0.6666667f, 0.6666667f);
+                result = new Color(170 / 255.0f, 170 / 255.0f, 170 / 255.0f);
             }
             else if (rank == 2)//green
             {
-                result = new Color(0.3529412f, 0.8627451f, 0.23529412f);
+                result = new Color(90 / 255.0f, 220 / 255.0f, 60 / 255.0f);
             }
             else if (rank == 3)//blue
             {
-                result = new Color(0.23529412f, 0.54901963f, 1);
+                result = new Color(60 / 255.0f, 140 / 255.0f, 1);
             }
             else if (rank == 4)//purple
             {
-                result = new Color(0.9607843f, 0.3137255f, 1);
+                result = new Color(245 / 255.0f, 80 / 255.0f, 1);
             }
             else if (rank == 5)//orange
             {
-                result = new Color(1, 0.49803922f, 0);
+                result = new Color(1, 127 / 255.0f, 0);
             }
             return result;
         }
