@@ -353,7 +353,7 @@ namespace NordeLin
             }
             else if (rank == 2)
             {
-                currentColor = new Color(0.53333336f, 0.8901961f, 0.48235294f);
+                currentColor = new Color((136 / 255f), (227 / 255f), (123 / 255f), 1);
             }
             else if (rank == 3)
             {
