@@ -167,21 +167,21 @@ namespace NordeLin
 					info.IsGear = false;
 					info.IsRecipe = false;
 
-					// Example: itemId 14325 gives generalDivision 1, genderDivision 4 and
+					// Example: itemId 14325 gives generalDivision 1, thousandsDigit 4 and
 					// rankDivision 3.
 					int generalDivision = itemId / 10000;
-					int genderDivision = (itemId / 1000) % 10;
+					int thousandsDigit = (itemId / 1000) % 10;
 					int rankDivision = ((itemId / 100) % 100) % 10;
 
 					// This default colour uses rankDivision. Gear replaces it below with a colour
-					// from genderDivision.
+					// from thousandsDigit.
 					info.RankColor = GetColorAccordingToRank(rankDivision, 128f);
 
 					if (generalDivision == 1)
 					{
 						// is gear? & rank star atlas setting & rank color
-						info.RankAtlasName = GetRankAtlasNameAccordingToRank(genderDivision);
-						info.RankColor = GetColorAccordingToRank(genderDivision, 128f);
+						info.RankAtlasName = GetRankAtlasNameAccordingToRank(thousandsDigit);
+						info.RankColor = GetColorAccordingToRank(thousandsDigit, 128f);
 						info.IsGear = true;
 					}
 					else if (generalDivision == 2 || generalDivision == 3)
@@ -190,7 +190,7 @@ namespace NordeLin
 					}
 					else if (generalDivision == 4)
 					{
-						if (genderDivision == 2)
+						if (thousandsDigit == 2)
 						{
 							// is recipe?
 							info.IsRecipe = true;
@@ -249,9 +249,9 @@ namespace NordeLin
 
 					// The last decimal digit of the id picks the star sprite and colour; for
 					// example, 30025 gives rank 5.
-					int genderDivision = monsterId % 10;
-					info.RankAtlasName = GetRankAtlasNameAccordingToRank(genderDivision);
-					info.RankColor = GetColorAccordingToRank(genderDivision, 128f);
+					int rank = monsterId % 10;
+					info.RankAtlasName = GetRankAtlasNameAccordingToRank(rank);
+					info.RankColor = GetColorAccordingToRank(rank, 128f);
 					info.Level = 1;
 
 					info.GiftToCrystal = monsterClient.GiftToCrystal;
