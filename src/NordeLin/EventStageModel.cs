@@ -423,8 +423,8 @@ namespace NordeLin
         private string GetIconFrameAtlasName(string itemId)
         {
             string result = "Item Frame_Gray";
-            int lootIdIndex = Convert.ToInt32(itemId);
-            int itemType = lootIdIndex / 10000;
+            int itemIdNumber = Convert.ToInt32(itemId);
+            int itemType = itemIdNumber / 10000;
 
             if (itemType == 1)
             {
