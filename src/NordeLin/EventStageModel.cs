@@ -315,38 +315,38 @@ namespace NordeLin
             {
                 EventStageInfoItem eventStageInfo = eventStageInfos.GetItem(i);
                 PlayerEventStage playerEventStage = playerEventStageList[i];
-                NordeLin.Data.EventStageRewardClient myClient2 = _cachedDataManager.GetEventStageRewardAll(playerEventStage.eventID, playerEventStage.levelID, playerEventStage.stageID);
-                eventStageInfo.Title = myClient2.StageTitle;
-                eventStageInfo.TitleKey = myClient2.StageTitleKey;
-                eventStageInfo.IconAtlasName = myClient2.IconAtlasName;
-                eventStageInfo.Rank = myClient2.StageRank;
-                eventStageInfo.RankAtlasName = GetRankAtlasNameAccordingToRank(myClient2.StageRank);
-                eventStageInfo.Level = myClient2.StageLevel;
-                eventStageInfo.CostAp = myClient2.WinAPCost;
+                NordeLin.Data.EventStageRewardClient stageReward = _cachedDataManager.GetEventStageRewardAll(playerEventStage.eventID, playerEventStage.levelID, playerEventStage.stageID);
+                eventStageInfo.Title = stageReward.StageTitle;
+                eventStageInfo.TitleKey = stageReward.StageTitleKey;
+                eventStageInfo.IconAtlasName = stageReward.IconAtlasName;
+                eventStageInfo.Rank = stageReward.StageRank;
+                eventStageInfo.RankAtlasName = GetRankAtlasNameAccordingToRank(stageReward.StageRank);
+                eventStageInfo.Level = stageReward.StageLevel;
+                eventStageInfo.CostAp = stageReward.WinAPCost;
 
                 // Bonus days run while VipFunction2Day is at or after ServerDay. Prestige is
                 // doubled and shown in red, so 15 becomes 30.
                 if (eventSprint >= myServerDay)
                 {
                     eventStageInfo.PrestigeExpIconAtlasName = "Mini Icon_Prestige2x";
-                    eventStageInfo.PrestigeExp = myClient2.Prestige + myClient2.Prestige;
+                    eventStageInfo.PrestigeExp = stageReward.Prestige + stageReward.Prestige;
                     eventStageInfo.PrestigeExpColor = Color.red;
                 }
                 else//沒活動
                 {
                     eventStageInfo.PrestigeExpIconAtlasName = "Mini Icon_Prestige";
-                    eventStageInfo.PrestigeExp = myClient2.Prestige;
+                    eventStageInfo.PrestigeExp = stageReward.Prestige;
                     eventStageInfo.PrestigeExpColor = Color.white;
                 }
 
-                eventStageInfo.Gold = myClient2.Gold;
-                eventStageInfo.MonsterExp = myClient2.EXP;
+                eventStageInfo.Gold = stageReward.Gold;
+                eventStageInfo.MonsterExp = stageReward.EXP;
                 eventStageInfo.EventIndex = playerEventStage.eventID;
                 eventStageInfo.LevelIndex = playerEventStage.levelID;
                 eventStageInfo.StageIndex = playerEventStage.stageID;
 
                 EZData.Collection<EventStageLootItem> eventStageLootInfos = eventStageInfo.EventStageLootInfos;
-                List<LootItemClient> lootItemList = myClient2.LootItemList;
+                List<LootItemClient> lootItemList = stageReward.LootItemList;
 
                 // lootItemList must hold at least as many entries as the row has loot slots.
                 for (int j = 0; j < eventStageLootInfos.Count; j++)
