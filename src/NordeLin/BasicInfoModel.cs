@@ -685,9 +685,9 @@ namespace NordeLin
             //Menu - Quest
             public void UpdateHasQuestCompletion()
             {
-                int hasClassCompletion = PlayerPrefs.GetInt("HasQuestCompletion");
+                int hasQuestCompletion = PlayerPrefs.GetInt("HasQuestCompletion");
 
-                if (hasClassCompletion == 1)
+                if (hasQuestCompletion == 1)
                 {
                     HudContext.HasCompletionQuest = true;
                 }
@@ -714,9 +714,9 @@ namespace NordeLin
 
             public void UpdateHasDailyBonus()
             {
-                int hasNews = PlayerPrefs.GetInt("HasDailyBonus");
+                int hasDailyBonus = PlayerPrefs.GetInt("HasDailyBonus");
 
-                if (hasNews == 1)
+                if (hasDailyBonus == 1)
                 {
                     HudContext.HasDailyBonus = true;
                 }
