@@ -734,16 +734,16 @@ namespace NordeLin
                 // stays 0.
                 for (int i = 0; i < SummonerStatusM.Count; i++)
                 {
-                    var myMonster = SummonerStatusM[i];
-                    if (myMonster.MonsterId == x.ObjectId && myMonster.LinkedWithMonster == true)
+                    var ownedSummoner = SummonerStatusM[i];
+                    if (ownedSummoner.MonsterId == x.ObjectId && ownedSummoner.LinkedWithMonster == true)
                     {
-                        string SummonId = myMonster.SummonerId;
+                        string SummonId = ownedSummoner.SummonerId;
                         int SummonIdInt = Convert.ToInt32(SummonId);
-                        var SummonOwn = _cachedDataManager.GetSummonerLevelStatusAll(SummonIdInt, myMonster.Level);
+                        var SummonOwn = _cachedDataManager.GetSummonerLevelStatusAll(SummonIdInt, ownedSummoner.Level);
                         summonerHp = SummonOwn.Hp;
                         summonerMp = SummonOwn.Mp;
                         summonerDefense = SummonOwn.Defense;
-                        summonerNumber = myMonster.Amount;
+                        summonerNumber = ownedSummoner.Amount;
 
                     }
                 }
@@ -883,16 +883,16 @@ namespace NordeLin
                 var summonerNumber = 0;
                 for (int i = 0; i < SummonerStatusM.Count; i++)
                 {
-                    var myMonster = SummonerStatusM[i];
-                    if (myMonster.MonsterId == x.ObjectId && myMonster.LinkedWithMonster == true)
+                    var ownedSummoner = SummonerStatusM[i];
+                    if (ownedSummoner.MonsterId == x.ObjectId && ownedSummoner.LinkedWithMonster == true)
                     {
-                        string SummonId = myMonster.SummonerId;
+                        string SummonId = ownedSummoner.SummonerId;
                         int SummonIdInt = Convert.ToInt32(SummonId);
-                        var SummonOwn = _cachedDataManager.GetSummonerLevelStatusAll(SummonIdInt, myMonster.Level);
+                        var SummonOwn = _cachedDataManager.GetSummonerLevelStatusAll(SummonIdInt, ownedSummoner.Level);
                         summonerHp = SummonOwn.Hp;
                         summonerMp = SummonOwn.Mp;
                         summonerDefense = SummonOwn.Defense;
-                        summonerNumber = myMonster.Amount;
+                        summonerNumber = ownedSummoner.Amount;
                     }
                 }
 
