@@ -66,8 +66,8 @@ namespace NordeLin
         {
             // Both CrystalShopState and CrystalShopTimeDay come from PlayerPrefs, so each reads as
             // 0 when it was never written.
-            int VIPTier = PlayerPrefs.GetInt("CrystalShopState");
-            HudContext.DoubleCrystal = VIPTier;
+            int crystalShopState = PlayerPrefs.GetInt("CrystalShopState");
+            HudContext.DoubleCrystal = crystalShopState;
 
             // Day 2 or later shows EventStageText5. Days 0 and 1, and negative values, show
             // EventStageText4.
