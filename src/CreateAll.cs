@@ -789,8 +789,8 @@ public class CreateAll : MonoBehaviour {
 
             // The summoner ID is 101 unless a linked summoner was found above, so the Warlock
             // branch is the fallback.
-            int num01 = Convert.ToInt32(tempSummonerID);
-            switch (num01)
+            int summonerId = Convert.ToInt32(tempSummonerID);
+            switch (summonerId)
             {
                 case 101:
                 case 102:
