@@ -127,13 +127,11 @@ public class MonsterUI : MonoBehaviour
 		//change "float to int" and split into digits
 		int _hp = Mathf.FloorToInt (displayHp);
 		
-		// The names are shifted one place: _thousands is the ten-thousands digit and _decimal the
-		// ones digit. Example: 4321 gives 0, 4, 3, 2, 1.
-		int _thousands = _hp / 10000;
-		int _hundreds = (_hp - _thousands * 10000) / 1000;
-		int _tens = (_hp - _thousands * 10000 - _hundreds * 1000)/100;
-		int _units = (_hp - _thousands * 10000 - _hundreds * 1000 - _tens * 100) / 10;
-		int _decimal = _hp - _thousands * 10000 - _hundreds * 1000 - _tens * 100 - _units * 10;
+		int _tenThousands = _hp / 10000;
+		int _thousands = (_hp - _tenThousands * 10000) / 1000;
+		int _hundreds = (_hp - _tenThousands * 10000 - _thousands * 1000)/100;
+		int _tens = (_hp - _tenThousands * 10000 - _thousands * 1000 - _hundreds * 100) / 10;
+		int _ones = _hp - _tenThousands * 10000 - _thousands * 1000 - _hundreds * 100 - _tens * 10;
 		
 		Transform _temporaryUI; 
 		if(isSkillHit)//display skill hit
@@ -159,26 +157,26 @@ public class MonsterUI : MonoBehaviour
 				}
 				else if(_hp >= 10 && _hp < 100 )
 				{
-					_hpPropertyComponent.numberSpriteComponentList[6].sprite = _hpPropertyComponent.numberSpriteList[_units];
-					_hpPropertyComponent.numberSpriteComponentList[7].sprite = _hpPropertyComponent.numberSpriteList[_decimal];
+					_hpPropertyComponent.numberSpriteComponentList[6].sprite = _hpPropertyComponent.numberSpriteList[_tens];
+					_hpPropertyComponent.numberSpriteComponentList[7].sprite = _hpPropertyComponent.numberSpriteList[_ones];
 					_hpPropertyComponent.numberSpriteComponentList[6].gameObject.SetActive(true);
 					_hpPropertyComponent.numberSpriteComponentList[7].gameObject.SetActive(true);
 				}
 				else if(_hp >= 100 && _hp < 1000)
 				{
-					_hpPropertyComponent.numberSpriteComponentList[1].sprite = _hpPropertyComponent.numberSpriteList[_tens];
-					_hpPropertyComponent.numberSpriteComponentList[2].sprite = _hpPropertyComponent.numberSpriteList[_units];
-					_hpPropertyComponent.numberSpriteComponentList[3].sprite = _hpPropertyComponent.numberSpriteList[_decimal];
+					_hpPropertyComponent.numberSpriteComponentList[1].sprite = _hpPropertyComponent.numberSpriteList[_hundreds];
+					_hpPropertyComponent.numberSpriteComponentList[2].sprite = _hpPropertyComponent.numberSpriteList[_tens];
+					_hpPropertyComponent.numberSpriteComponentList[3].sprite = _hpPropertyComponent.numberSpriteList[_ones];
 					_hpPropertyComponent.numberSpriteComponentList[1].gameObject.SetActive(true);
 					_hpPropertyComponent.numberSpriteComponentList[2].gameObject.SetActive(true);
 					_hpPropertyComponent.numberSpriteComponentList[3].gameObject.SetActive(true);
 				}
 				else if(_hp >= 1000 && _hp < 10000)
 				{
-					_hpPropertyComponent.numberSpriteComponentList[5].sprite = _hpPropertyComponent.numberSpriteList[_hundreds];
-					_hpPropertyComponent.numberSpriteComponentList[6].sprite = _hpPropertyComponent.numberSpriteList[_tens];
-					_hpPropertyComponent.numberSpriteComponentList[7].sprite = _hpPropertyComponent.numberSpriteList[_units];
-					_hpPropertyComponent.numberSpriteComponentList[8].sprite = _hpPropertyComponent.numberSpriteList[_decimal];
+					_hpPropertyComponent.numberSpriteComponentList[5].sprite = _hpPropertyComponent.numberSpriteList[_thousands];
+					_hpPropertyComponent.numberSpriteComponentList[6].sprite = _hpPropertyComponent.numberSpriteList[_hundreds];
+					_hpPropertyComponent.numberSpriteComponentList[7].sprite = _hpPropertyComponent.numberSpriteList[_tens];
+					_hpPropertyComponent.numberSpriteComponentList[8].sprite = _hpPropertyComponent.numberSpriteList[_ones];
 					_hpPropertyComponent.numberSpriteComponentList[5].gameObject.SetActive(true);
 					_hpPropertyComponent.numberSpriteComponentList[6].gameObject.SetActive(true);
 					_hpPropertyComponent.numberSpriteComponentList[7].gameObject.SetActive(true);
@@ -186,11 +184,11 @@ public class MonsterUI : MonoBehaviour
 				}
 				else if(_hp >= 10000 && _hp < 100000)
 				{
-					_hpPropertyComponent.numberSpriteComponentList[0].sprite = _hpPropertyComponent.numberSpriteList[_thousands];
-					_hpPropertyComponent.numberSpriteComponentList[1].sprite = _hpPropertyComponent.numberSpriteList[_hundreds];
-					_hpPropertyComponent.numberSpriteComponentList[2].sprite = _hpPropertyComponent.numberSpriteList[_tens];
-					_hpPropertyComponent.numberSpriteComponentList[3].sprite = _hpPropertyComponent.numberSpriteList[_units];
-					_hpPropertyComponent.numberSpriteComponentList[4].sprite = _hpPropertyComponent.numberSpriteList[_decimal];
+					_hpPropertyComponent.numberSpriteComponentList[0].sprite = _hpPropertyComponent.numberSpriteList[_tenThousands];
+					_hpPropertyComponent.numberSpriteComponentList[1].sprite = _hpPropertyComponent.numberSpriteList[_thousands];
+					_hpPropertyComponent.numberSpriteComponentList[2].sprite = _hpPropertyComponent.numberSpriteList[_hundreds];
+					_hpPropertyComponent.numberSpriteComponentList[3].sprite = _hpPropertyComponent.numberSpriteList[_tens];
+					_hpPropertyComponent.numberSpriteComponentList[4].sprite = _hpPropertyComponent.numberSpriteList[_ones];
 					_hpPropertyComponent.numberSpriteComponentList[0].gameObject.SetActive(true);
 					_hpPropertyComponent.numberSpriteComponentList[1].gameObject.SetActive(true);
 					_hpPropertyComponent.numberSpriteComponentList[2].gameObject.SetActive(true);
