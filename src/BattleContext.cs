@@ -766,7 +766,7 @@ public class BattleContext : MonoBehaviour
 		
 		List<Monster> tempMonsterList = new List<Monster>();
 		
-		float tvC = 100.0f;
+		float bestDistance = 100.0f;
 		
 		if(sideType == SideType.Ally)
 		{
@@ -778,14 +778,14 @@ public class BattleContext : MonoBehaviour
 		
 		tempMonsterList.ForEach((Monster tempMonster) => {
 			
-			float tvD = 0.0f;
+			float distance = 0.0f;
 			
-			tvD = (V3 - tempMonster.transform.position).magnitude;
+			distance = (V3 - tempMonster.transform.position).magnitude;
 			
 			// An enemy with 3 or more entries is skipped even if it is the closest.
-			if(tvD < tvC && tempMonster._specificOpponentHole.Count < 3)
+			if(distance < bestDistance && tempMonster._specificOpponentHole.Count < 3)
 			{
-				tvC = tvD;
+				bestDistance = distance;
 				
 				monster = tempMonster;
 			}		
@@ -802,17 +802,17 @@ public class BattleContext : MonoBehaviour
 		
 		List<Summoner> summonerList = RefSummonerManager.GetSummonerList(sideType);
 		
-		float tvC = 100.0f;
+		float bestDistance = 100.0f;
 		
 		summonerList.ForEach((Summoner tempSummoner) => {
 			
-			float tvD = 0.0f;
+			float distance = 0.0f;
 			
-			tvD = (V3 - tempSummoner.transform.position).magnitude;
+			distance = (V3 - tempSummoner.transform.position).magnitude;
 			
-			if(tvD < tvC)
+			if(distance < bestDistance)
 			{
-				tvC = tvD;
+				bestDistance = distance;
 				
 				retSummoner = tempSummoner;
 			}
@@ -830,7 +830,7 @@ public class BattleContext : MonoBehaviour
 		
 		bool isGetMonster = false;
 		
-		float tvC = 100.0f;
+		float bestDistance = 100.0f;
 		
 		if(sideType == SideType.Ally)
 		{
@@ -846,11 +846,11 @@ public class BattleContext : MonoBehaviour
 			if(isGetMonster == false)
 			{
 				
-				float tvD = 0.0f;
+				float distance = 0.0f;
 				
-				tvD = (V3 - tmpMonster.transform.position).magnitude;
+				distance = (V3 - tmpMonster.transform.position).magnitude;
 				
-				if(tvD >= 1.0f && tvD <= 3.0f)
+				if(distance >= 1.0f && distance <= 3.0f)
 				{
 					monster = tmpMonster;
 					
@@ -864,13 +864,13 @@ public class BattleContext : MonoBehaviour
 		{
 			monsterList.ForEach((Monster tmpMonster) => {
 				
-				float tvD = 0.0f;
+				float distance = 0.0f;
 				
-				tvD = (V3 - tmpMonster.transform.position).magnitude;
+				distance = (V3 - tmpMonster.transform.position).magnitude;
 				
-				if(tvD < tvC)
+				if(distance < bestDistance)
 				{
-					tvC = tvD;
+					bestDistance = distance;
 					
 					monster = tmpMonster;
 				}
@@ -935,7 +935,7 @@ public class BattleContext : MonoBehaviour
 		
 		List<Monster> monsterList = new List<Monster>();
 		
-		float tvC = 100.0f;
+		float bestDistance = 100.0f;
 		
 		if(sideType == SideType.Ally)
 		{
@@ -948,14 +948,14 @@ public class BattleContext : MonoBehaviour
 		
 		monsterList.ForEach((Monster tmpMonster) => {
 			
-			float tvD = 0.0f;
+			float distance = 0.0f;
 			
-			tvD = (V3 - tmpMonster.transform.position).magnitude;
+			distance = (V3 - tmpMonster.transform.position).magnitude;
 			
 			// The distance > 0 test skips a monster sitting exactly on V3.
-			if(tvD < tvC && tvD > 0)
+			if(distance < bestDistance && distance > 0)
 			{
-				tvC = tvD;
+				bestDistance = distance;
 
 				monster = tmpMonster;
 			}
@@ -1009,7 +1009,7 @@ public class BattleContext : MonoBehaviour
 		bool isGetMonster = false;
 		
 		// Starting at 0 makes the fallback loop keep the farthest enemy that is not exactly on V3.
-		float tvC = 0.0f;
+		float bestDistance = 0.0f;
 		
 		if(sideType == SideType.Ally)
 		{
@@ -1025,11 +1025,11 @@ public class BattleContext : MonoBehaviour
 			if(isGetMonster == false)
 			{
 				
-				float tvD = 0.0f;
+				float distance = 0.0f;
 				
-				tvD = (V3 - tmpMonster.transform.position).magnitude;
+				distance = (V3 - tmpMonster.transform.position).magnitude;
 				
-				if(tvD >= 1.5f && tvD <= 2.5f)
+				if(distance >= 1.5f && distance <= 2.5f)
 				{
 					monster = tmpMonster;
 					
@@ -1043,13 +1043,13 @@ public class BattleContext : MonoBehaviour
 		{
 			monsterList.ForEach((Monster tmpMonster) => {
 				
-				float tvD = 0.0f;
+				float distance = 0.0f;
 				
-				tvD = (V3 - tmpMonster.transform.position).magnitude;
+				distance = (V3 - tmpMonster.transform.position).magnitude;
 				
-				if(tvD > tvC)
+				if(distance > bestDistance)
 				{
-					tvC = tvD;
+					bestDistance = distance;
 					
 					monster = tmpMonster;
 				}
