@@ -228,10 +228,10 @@ public class MonsterPreparation : MonoBehaviour {
 		// 0.15.
 		float _dod = selfDodge / _lvRatio;
 	
-		float _luc = UnityEngine.Random.Range(0.0f, 1.0f);
-		float _hit = UnityEngine.Random.Range(0.0f, 1.0f);
+		float _dodgeRoll = UnityEngine.Random.Range(0.0f, 1.0f);
+		float _critRoll = UnityEngine.Random.Range(0.0f, 1.0f);
 		// A roll of exactly 0 never counts as a dodge or a crit.
-		if(_luc <= _dod && _luc > 0)
+		if(_dodgeRoll <= _dod && _dodgeRoll > 0)
 		{
 			damage = 0.0f;
 			critDamage = 0.0f;	
@@ -240,7 +240,7 @@ public class MonsterPreparation : MonoBehaviour {
 		{
 			damage = enemyAtt * enemyAtt / (enemyAtt + selfDef) * _lvRatio;
 			critDamage = 0.0f;
-			if(_hit <= enemyLucky && _hit > 0)
+			if(_critRoll <= enemyLucky && _critRoll > 0)
 			{
 				critDamage = damage * critDamageTime;
 			}
