@@ -98,7 +98,7 @@ public class BattleUI : MonoBehaviour {
 	public float tempoSpeed6 = 3f;
 
 
-	private float _isAutoStartCount = 3;
+	private float _autoStartCount = 3;
 
 
 	public float hpReduceSpeed = 1.0f;
@@ -218,7 +218,7 @@ public class BattleUI : MonoBehaviour {
 		{
 			PlayerPrefs.SetInt("AutoStart",0);
 			autoStartSprite.SetActive(false);
-			_isAutoStartCount = 3;
+			_autoStartCount = 3;
 			autoStartCount.text = "3";
 		}
 
@@ -909,11 +909,11 @@ public class BattleUI : MonoBehaviour {
 		// goes below zero.
 		if(_isAutoStart)
 		{
-			_isAutoStartCount -= Time.deltaTime;
+			_autoStartCount -= Time.deltaTime;
 
-			autoStartCount.text = (Mathf.FloorToInt(_isAutoStartCount)).ToString();
+			autoStartCount.text = (Mathf.FloorToInt(_autoStartCount)).ToString();
 
-			if(_isAutoStartCount < 0 && _startGamePlay == false)
+			if(_autoStartCount < 0 && _startGamePlay == false)
 			{
 				PressBattle();
 
