@@ -457,23 +457,23 @@ public partial class LevelMonsterLayoutVIIIDB : GoogleDBTable {
 		// int.Parse throws on null, empty or non-numeric text and on values outside the int range,
 		// and a row with fewer than 19 cells throws on indexing. A throw partway leaves earlier
 		// fields of this row already updated and stops Update for the rows after it.
-		this.Mode = int.Parse(data[row][1] as string);
-		this.Level = int.Parse(data[row][2] as string);
-		this.Stage = int.Parse(data[row][3] as string);
-		this.Position = int.Parse(data[row][4] as string);
-		this.MonsterType = int.Parse(data[row][5] as string);
-		this.MonsterLv = int.Parse(data[row][6] as string);
-		this.GearSlot1 = int.Parse(data[row][7] as string);
-		this.GearSlot2 = int.Parse(data[row][8] as string);
-		this.GearSlot3 = int.Parse(data[row][9] as string);
-		this.GearSlot4 = int.Parse(data[row][10] as string);
-		this.GearSlot5 = int.Parse(data[row][11] as string);
-		this.GearSlot6 = int.Parse(data[row][12] as string);
-		this.SkillLv1 = int.Parse(data[row][13] as string);
-		this.SkillLv2 = int.Parse(data[row][14] as string);
-		this.SkillLv3 = int.Parse(data[row][15] as string);
-		this.SummonerType = int.Parse(data[row][16] as string);
-		this.SummonerLv = int.Parse(data[row][17] as string);
-		this.SummonerArraySize = int.Parse(data[row][18] as string);
+		this.Mode = int.Parse(data[row][1]);
+		this.Level = int.Parse(data[row][2]);
+		this.Stage = int.Parse(data[row][3]);
+		this.Position = int.Parse(data[row][4]);
+		this.MonsterType = int.Parse(data[row][5]);
+		this.MonsterLv = int.Parse(data[row][6]);
+		this.GearSlot1 = int.Parse(data[row][7]);
+		this.GearSlot2 = int.Parse(data[row][8]);
+		this.GearSlot3 = int.Parse(data[row][9]);
+		this.GearSlot4 = int.Parse(data[row][10]);
+		this.GearSlot5 = int.Parse(data[row][11]);
+		this.GearSlot6 = int.Parse(data[row][12]);
+		this.SkillLv1 = int.Parse(data[row][13]);
+		this.SkillLv2 = int.Parse(data[row][14]);
+		this.SkillLv3 = int.Parse(data[row][15]);
+		this.SummonerType = int.Parse(data[row][16]);
+		this.SummonerLv = int.Parse(data[row][17]);
+		this.SummonerArraySize = int.Parse(data[row][18]);
 	}
 }
