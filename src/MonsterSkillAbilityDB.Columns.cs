@@ -492,8 +492,7 @@ public partial class MonsterSkillAbilityDB : GoogleDBTable
         Array values = Enum.GetValues(typeof(MonsterSkillAbilityDB.MonsterSkillAbilityDBID));
         foreach (object obj in values)
         {
-            MonsterSkillAbilityDB.MonsterSkillAbilityDBID i = (MonsterSkillAbilityDB.MonsterSkillAbilityDBID)((int)obj);
-            yield return i;
+            yield return (MonsterSkillAbilityDB.MonsterSkillAbilityDBID)obj;
         }
 
         yield break;
@@ -540,9 +539,9 @@ public partial class MonsterSkillAbilityDB : GoogleDBTable
         // Enum.Parse accepts either the member name or its numeric text, and throws on anything
         // else, so a misspelled cell aborts the whole update partway, leaving earlier fields of
         // this row already overwritten.
-        this.UseType = ((MonsterSkillAbilityDB.eUseType)(int)Enum.Parse(typeof(MonsterSkillAbilityDB.eUseType), data[row][3]));
+        this.UseType = ((MonsterSkillAbilityDB.eUseType)Enum.Parse(typeof(MonsterSkillAbilityDB.eUseType), data[row][3]));
         this.UseValue = Int32.Parse(data[row][4]);
-        this.TargetType = ((MonsterSkillAbilityDB.eTargetType)(int)Enum.Parse(typeof(MonsterSkillAbilityDB.eTargetType), data[row][5]));
+        this.TargetType = ((MonsterSkillAbilityDB.eTargetType)Enum.Parse(typeof(MonsterSkillAbilityDB.eTargetType), data[row][5]));
         // Single.Parse uses the invariant culture, so the sheet's decimal point reads the same
         // on every device.
         this.TargetRange = Single.Parse(data[row][6], System.Globalization.CultureInfo.InvariantCulture);
@@ -550,11 +549,11 @@ public partial class MonsterSkillAbilityDB : GoogleDBTable
         this.HitRange = Single.Parse(data[row][8], System.Globalization.CultureInfo.InvariantCulture);
         this.HitRate = Int32.Parse(data[row][9]);
         this.HitCount = Int32.Parse(data[row][10]);
-        this.Effect1Type = ((MonsterSkillAbilityDB.eEffect1Type)(int)Enum.Parse(typeof(MonsterSkillAbilityDB.eEffect1Type), data[row][11]));
-        this.Effect1Mode = ((MonsterSkillAbilityDB.eEffect1Mode)(int)Enum.Parse(typeof(MonsterSkillAbilityDB.eEffect1Mode), data[row][12]));
+        this.Effect1Type = ((MonsterSkillAbilityDB.eEffect1Type)Enum.Parse(typeof(MonsterSkillAbilityDB.eEffect1Type), data[row][11]));
+        this.Effect1Mode = ((MonsterSkillAbilityDB.eEffect1Mode)Enum.Parse(typeof(MonsterSkillAbilityDB.eEffect1Mode), data[row][12]));
         this.Effect1Value = Int32.Parse(data[row][13]);
-        this.Effect2Type = ((MonsterSkillAbilityDB.eEffect2Type)(int)Enum.Parse(typeof(MonsterSkillAbilityDB.eEffect2Type), data[row][14]));
-        this.Effect2Mode = ((MonsterSkillAbilityDB.eEffect2Mode)(int)Enum.Parse(typeof(MonsterSkillAbilityDB.eEffect2Mode), data[row][15]));
+        this.Effect2Type = ((MonsterSkillAbilityDB.eEffect2Type)Enum.Parse(typeof(MonsterSkillAbilityDB.eEffect2Type), data[row][14]));
+        this.Effect2Mode = ((MonsterSkillAbilityDB.eEffect2Mode)Enum.Parse(typeof(MonsterSkillAbilityDB.eEffect2Mode), data[row][15]));
         this.Effect2Value = Int32.Parse(data[row][16]);
         this.TimeCasting = Int32.Parse(data[row][17]);
         this.TimeEffect = Int32.Parse(data[row][18]);
