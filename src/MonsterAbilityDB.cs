@@ -2841,8 +2841,7 @@ public class MonsterAbilityDB : GoogleDBTable
 		// matches R1..R90, because the numbers rise with the suffix.
 		foreach (var i in Enum.GetValues(typeof(MonsterAbilityDBID)))
 		{
-			var id = (MonsterAbilityDBID)i;
-			yield return id;
+			yield return (MonsterAbilityDBID)i;
 		}
 		// Redundant: the iterator ends after the loop in any case.
 		yield break;
