@@ -307,11 +307,9 @@ namespace NordeLin.ParseData.Player {
 
             playerOwnedMonsterStr += "Gear:";
             playerOwnedMonsterStr += "\n";
-            // Gear values already have the type IList<string>, so the cast does not change the
-            // type.
             foreach (KeyValuePair<string, IList<string>> gearDatas in Gear) {
 
-                IList<string> values = (IList<string>)gearDatas.Value;
+                IList<string> values = gearDatas.Value;
                 foreach (string str in values) {
                     playerOwnedMonsterStr += str;
                     playerOwnedMonsterStr += "\n";
@@ -322,7 +320,7 @@ namespace NordeLin.ParseData.Player {
             playerOwnedMonsterStr += "\n";
             foreach (KeyValuePair<string, IList<int>> skillDatas in Skill) {
 
-                IList<int> values = (IList<int>)skillDatas.Value;
+                IList<int> values = skillDatas.Value;
                 foreach (int i in values) {
                     playerOwnedMonsterStr += i;
                     playerOwnedMonsterStr += "\n";
