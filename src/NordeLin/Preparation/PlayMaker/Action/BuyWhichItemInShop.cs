@@ -25,7 +25,7 @@ namespace NordeLin.Preparation.PlayMaker.Action {
     public override void OnEnter() {
       NordeLin.Common.DataManager dataManager = Object.FindObjectOfType<NordeLin.Common.DataManager>();
       if (dataManager != null) {
-        ShopModel shopModel = (ShopModel)ShopModel.Value.GetComponent<ShopModel>();
+        ShopModel shopModel = ShopModel.Value.GetComponent<ShopModel>();
         shopModel.BuyShopItem(ItemId.Value, ItemPrice.Value, ItemAmount.Value);
       }
 
