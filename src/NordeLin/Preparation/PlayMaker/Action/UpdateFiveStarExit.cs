@@ -19,10 +19,10 @@ namespace NordeLin.Preparation.PlayMaker.Action
 		}
 		public override void OnEnter()
 		{
-			BasicInfoModel bic = UnityEngine.Object.FindObjectOfType<BasicInfoModel>();
-			if (bic != null) {
+			BasicInfoModel basicInfoModel = UnityEngine.Object.FindObjectOfType<BasicInfoModel>();
+			if (basicInfoModel != null) {
 				// Reset nulls Monster, so an unassigned field throws here.
-				bic.UpdateFiveStarExit(this.Monster.Value);
+				basicInfoModel.UpdateFiveStarExit(this.Monster.Value);
 			}
 			// Finish runs whether or not a model was found, so the state never stalls when
 			// BasicInfoModel is absent.
