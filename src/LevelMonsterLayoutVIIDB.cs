@@ -628,13 +628,13 @@ public class LevelMonsterLayoutVIIDB : GoogleDBTable
 		// an entry in the table, not every enum member. With the 246 entries here, values.Length
 		// is 246.
 		LevelMonsterLayoutVIIDBID[] values = _db.Keys.ToArray<LevelMonsterLayoutVIIDBID>();
-		// The integer overload of UnityEngine.Random.Range excludes the upper bound, so ID runs
+		// The integer overload of UnityEngine.Random.Range excludes the upper bound, so index runs
 		// from 0 to values.Length - 1 and always indexes inside the array. With 246 keys the range
 		// is 0 to 245.
-		int ID = UnityEngine.Random.Range(0, values.Length);
+		int index = UnityEngine.Random.Range(0, values.Length);
 		// The id came from the table's own keys, so this lookup finds an entry and does not return
 		// null.
-		return Get(values[ID]);
+		return Get(values[index]);
 	}
 
     /// <summary>
