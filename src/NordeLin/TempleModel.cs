@@ -244,11 +244,11 @@ namespace NordeLin
             }
             else
             {
-                int origi = Mathf.Abs(count);
-                int col = gearInfos.Count;
-                if (col >= origi)
+                int removeCount = Mathf.Abs(count);
+                int currentCount = gearInfos.Count;
+                if (currentCount >= removeCount)
                 {
-                    for (int i = 0; i < origi; i++)
+                    for (int i = 0; i < removeCount; i++)
                     {
                         gearInfos.Remove((gearInfos.Count - 1));
                     }
@@ -288,11 +288,11 @@ namespace NordeLin
             }
             else
             {
-                int origi = Mathf.Abs(count);
-                int col = monsterInfos.Count;
-                if (col >= origi)
+                int removeCount = Mathf.Abs(count);
+                int currentCount = monsterInfos.Count;
+                if (currentCount >= removeCount)
                 {
-                    for (int i = 0; i < origi; i++)
+                    for (int i = 0; i < removeCount; i++)
                     {
                         monsterInfos.Remove((monsterInfos.Count - 1));
                     }
