@@ -1364,13 +1364,12 @@ namespace NordeLin
             // LevelNext and the stat gains preview the level the player picked rather than level +
             // 1.
             SummonerInfoItem summonerInfo = this.templeViewModel.HudContext.MonsterInfos.GetItem(monsterIndex).SummonerInfos.GetItem(summonerIndex);
-            int level1 = summonerInfo.Level;
-            int gold1 = this._cachedDataManager.GetSummonerLevelUpgradeGoldAll(level1);
+            int currentLevel = summonerInfo.Level;
+            int gold1 = this._cachedDataManager.GetSummonerLevelUpgradeGoldAll(currentLevel);
             int gold2 = this._cachedDataManager.GetSummonerLevelUpgradeGoldAll(summonerLevel);
-            string summonerId80 = summonerInfo.SummonerId;
-            int summonerId81 = Convert.ToInt32(summonerId80);
-            SummonerLevelStatus summonerStatus = this._cachedDataManager.GetSummonerLevelStatusAll(summonerId81, level1);
-            SummonerLevelStatus summonerStatus2 = this._cachedDataManager.GetSummonerLevelStatusAll(summonerId81, summonerLevel);
+            int summonerId = Convert.ToInt32(summonerInfo.SummonerId);
+            SummonerLevelStatus summonerStatus = this._cachedDataManager.GetSummonerLevelStatusAll(summonerId, currentLevel);
+            SummonerLevelStatus summonerStatus2 = this._cachedDataManager.GetSummonerLevelStatusAll(summonerId, summonerLevel);
             summonerInfo.LevelNext = summonerLevel;
             summonerInfo.GoldNeedUpgrade = (gold2 - gold1);
             summonerInfo.HpAdd = (summonerStatus2.Hp - summonerStatus.Hp);
