@@ -623,8 +623,7 @@ namespace NordeLin
                     summoner.LinkWithMonster = false;
                     foreach (PlayerOwnedSummoner playerSummoner in summoners)
                     {
-                        string summonerId1 = playerSummoner.SummonerId;
-                        int summonerId = Convert.ToInt32(summonerId1);
+                        int summonerId = Convert.ToInt32(playerSummoner.SummonerId);
                         // For a summoner id, the value divided by 100 gives its class and the
                         // value mod 10 gives its rank. For example, 403 gives class 4 and rank 3.
                         // Slots 0, 1 and 2 accept classes 1, 4 and 7.
@@ -1467,9 +1466,8 @@ namespace NordeLin
                 List<PlayerOwnedItem> sortPartGear = new List<PlayerOwnedItem>();
                 foreach (PlayerOwnedItem gearItem in ownedGearList)
                 {
-                    string itemId2 = gearItem.ItemId;
-                    int itemId3 = Convert.ToInt32(itemId2);
-                    int kind = ((itemId3 / 100) % 10);
+                    int gearId = Convert.ToInt32(gearItem.ItemId);
+                    int kind = ((gearId / 100) % 10);
                     bool equipped = gearItem.Equipped;
                     if (equipped == false)
                     {
@@ -1552,9 +1550,8 @@ namespace NordeLin
                     }
                     else
                     {
-                        string itemId2 = sortPartGear[0].ItemId;
-                        int itemId3 = Convert.ToInt32(itemId2);
-                        int newRank = ((itemId3 / 1000) % 10);
+                        int gearId = Convert.ToInt32(sortPartGear[0].ItemId);
+                        int newRank = ((gearId / 1000) % 10);
                         if (gearObjectId != string.Empty)
                         {
                             newId = gearObjectId;
