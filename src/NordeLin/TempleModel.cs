@@ -738,22 +738,22 @@ namespace NordeLin
                     {
                         summoner.CanArrayUp = false;
                     }
-                    SummonerAbilityClient skillInfo = this._cachedDataManager.GetSummonerAbilityAll(rndIdInt);
-                    int rankUpId = skillInfo.RequireItemID;
-                    int ownAmount1 = this._cachedDataManager.GetPlayerOwnedItemCount(rankUpId.ToString());
-                    List<PlayerOwnedItem> itemList1 = this._cachedDataManager.GetPlayerOwnedItemList();
-                    foreach (PlayerOwnedItem pi in itemList1)
+                    SummonerAbilityClient recruitInfo = this._cachedDataManager.GetSummonerAbilityAll(rndIdInt);
+                    int rankUpId = recruitInfo.RequireItemID;
+                    int recruitOwnAmount = this._cachedDataManager.GetPlayerOwnedItemCount(rankUpId.ToString());
+                    List<PlayerOwnedItem> recruitItemList = this._cachedDataManager.GetPlayerOwnedItemList();
+                    foreach (PlayerOwnedItem pi in recruitItemList)
                     {
                         if (pi.ItemId == rankUpId.ToString())
                         {
                             summoner.RecruitObjectId = pi.ObjectId;
                         }
                     }
-                    ItemClient skillItemInfo = this._cachedDataManager.GetItemAll(rankUpId);
-                    summoner.RecruitIconAtlasName = skillItemInfo.AtlasName;
-                    summoner.RecruitNeedAmount = skillInfo.RequireItemAmount;
-                    summoner.RecruitOwnAmount = ownAmount1;
-                    summoner.CanRecruitUp = skillInfo.Enable;
+                    ItemClient recruitItemInfo = this._cachedDataManager.GetItemAll(rankUpId);
+                    summoner.RecruitIconAtlasName = recruitItemInfo.AtlasName;
+                    summoner.RecruitNeedAmount = recruitInfo.RequireItemAmount;
+                    summoner.RecruitOwnAmount = recruitOwnAmount;
+                    summoner.CanRecruitUp = recruitInfo.Enable;
                     summoner.MonsterObjectId = monster.ObjectId;
                     summoner.SummonerIndex = j;
                     summoner.MonsterIndex = i;
