@@ -535,8 +535,6 @@ namespace NordeLin
                     // SkillIDList must hold at least three entries. An id of 0 marks an empty
                     // skill slot.
                     int skillId = skillIdList[j];
-                    ICollection<string> skillId1 = monster.Skill.Keys;
-                    ICollection<IList<int>> levels = monster.Skill.Values;
                     bool skillExist = (skillId != 0);
                     if (skillExist)
                     {
@@ -767,7 +765,6 @@ namespace NordeLin
                 for (int j = 0; j < 6; j++)
                 {
                     MonsterGearItem gear = monsterInfo.Gears.GetItem(j);
-                    ICollection<string> index = monster.Gear.Keys;
                     ICollection<IList<string>> gearOwned = monster.Gear.Values;
                     string gearObjectId = string.Empty;
                     foreach (IList<string> gos in gearOwned)
