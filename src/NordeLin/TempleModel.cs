@@ -1156,18 +1156,18 @@ namespace NordeLin
             return spriteName;
         }
 
-        private Color GetStatusColorByGear(int smc)
+        private Color GetStatusColorByGear(int statDifference)
         {
             Color color = new Color(197 * 0.00392156862745098f, 197 * 0.00392156862745098f, 197 * 0.00392156862745098f);
-            if (smc == 0)
+            if (statDifference == 0)
             {
                 color = new Color(197 * 0.00392156862745098f, 197 * 0.00392156862745098f, 197 * 0.00392156862745098f);
             }
-            else if (smc > 0)
+            else if (statDifference > 0)
             {
                 color = Color.green;
             }
-            else if (smc < 0)
+            else if (statDifference < 0)
             {
                 color = Color.red;
             }
