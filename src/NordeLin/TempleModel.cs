@@ -1201,27 +1201,27 @@ namespace NordeLin
         private string GetGearIconFrameAtlasNameAccordingToGearId(string gearId)
         {
             string iconFrame = "Item Frame_Gray";
-            int FrameIndex = Convert.ToInt32(gearId);
+            int gearIdNumber = Convert.ToInt32(gearId);
             // The frame comes from the thousands digit, 1 to 5. Any other digit keeps gray.
-            int FrameRank = (FrameIndex / 1000) % 10;
+            int frameRank = (gearIdNumber / 1000) % 10;
 
-            if (FrameRank == 1)
+            if (frameRank == 1)
             {
                 iconFrame = "Item Frame_Gray";
             }
-            else if (FrameRank == 2)
+            else if (frameRank == 2)
             {
                 iconFrame = "Item Frame_Green";
             }
-            else if (FrameRank == 3)
+            else if (frameRank == 3)
             {
                 iconFrame = "Item Frame_Blue";
             }
-            else if (FrameRank == 4)
+            else if (frameRank == 4)
             {
                 iconFrame = "Item Frame_Purple";
             }
-            else if (FrameRank == 5)
+            else if (frameRank == 5)
             {
                 iconFrame = "Item Frame_Orange";
             }
