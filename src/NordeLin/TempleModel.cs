@@ -1412,12 +1412,12 @@ namespace NordeLin
         /// </summary>
         public void AddAllGearFirst(string monsterObjectId, List<string> gearObjectList, bool canAddAll)
         {
-            string[] theSame = new string[] { gearObjectList[0], gearObjectList[1], gearObjectList[2], gearObjectList[3], gearObjectList[4], gearObjectList[5] };
-            this.monsterSwitchGearObjectIds = theSame;
+            string[] gearObjectIds = new string[] { gearObjectList[0], gearObjectList[1], gearObjectList[2], gearObjectList[3], gearObjectList[4], gearObjectList[5] };
+            this.monsterSwitchGearObjectIds = gearObjectIds;
             this.monsterSwitchObjectId = monsterObjectId;
             if (canAddAll)
             {
-                this._cachedDataManager.TakeAllEquip(monsterObjectId, theSame);
+                this._cachedDataManager.TakeAllEquip(monsterObjectId, gearObjectIds);
             }
             else
             {
