@@ -258,11 +258,11 @@ namespace NordeLin
         Color GetColorAccordingToRank(int rank)
         {
             Color color = Color.white;
-            if (rank == 1) color = new Color(.6666667f, .6666667f, .6666667f);
-            else if (rank == 2) color = new Color(.3529412f, .8627451f, .23529412f);
-            else if (rank == 3) color = new Color(.23529412f, .54901963f, 1f);
-            else if (rank == 4) color = new Color(.9607843f, .3137255f, 1f);
-            else if (rank == 5) color = new Color(1f, .49803922f, 0f);
+            if (rank == 1) color = new Color(170 / 255f, 170 / 255f, 170 / 255f);
+            else if (rank == 2) color = new Color(90 / 255f, 220 / 255f, 60 / 255f);
+            else if (rank == 3) color = new Color(60 / 255f, 140 / 255f, 255 / 255f);
+            else if (rank == 4) color = new Color(245 / 255f, 80 / 255f, 255 / 255f);
+            else if (rank == 5) color = new Color(255 / 255f, 127 / 255f, 0 / 255f);
             return color;
         }
 
