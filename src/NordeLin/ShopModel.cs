@@ -242,23 +242,23 @@ namespace NordeLin
             Color color = Color.white;
             if (rank == 1)
             {
-                color = new Color(0.6666667f, 0.6666667f, 0.6666667f);
+                color = new Color(170 / 255f, 170 / 255f, 170 / 255f);
             }
             else if (rank == 2)
             {
-                color = new Color(0.3529412f, 0.8627451f, 0.23529412f);
+                color = new Color(90 / 255f, 220 / 255f, 60 / 255f);
             }
             else if (rank == 3)
             {
-                color = new Color(0.23529412f, 0.54901963f, 1f);
+                color = new Color(60 / 255f, 140 / 255f, 255 / 255f);
             }
             else if (rank == 4)
             {
-                color = new Color(0.9607843f, 0.3137255f, 1f);
+                color = new Color(245 / 255f, 80 / 255f, 255 / 255f);
             }
             else if (rank == 5)
             {
-                color = new Color(1f, 0.49803922f, 0f);
+                color = new Color(255 / 255f, 127 / 255f, 0 / 255f);
             }
             return color;
         }
