@@ -167,13 +167,13 @@ namespace NordeLin
             }
             else
             {
-                int absoluteValueNum = Mathf.Abs(count);
-                var num = itemInfos.Count;
+                int removeCount = Mathf.Abs(count);
+                var currentCount = itemInfos.Count;
                 // Count is the list size minus the collection size, so its magnitude never exceeds
                 // the row count here.
-                if (num >= absoluteValueNum)
+                if (currentCount >= removeCount)
                 {
-                    for (int r = 0; r < absoluteValueNum; r++)
+                    for (int r = 0; r < removeCount; r++)
                     {
                         // Removes from the end, so the remaining rows keep their positions and
                         // Index values.
