@@ -189,8 +189,8 @@ namespace NordeLin
         /// </summary>
         private void FillInData(System.Collections.Generic.List<MerlinShopClient> ownedList, EZData.Collection<ShopItemInfoItem> itemInfos, EItemKind itemKind)
         {
-            var num = ownedList.Count;
-            for (int i = 0; i < num; i++)
+            var ownedCount = ownedList.Count;
+            for (int i = 0; i < ownedCount; i++)
             {
                 var aMerlingShopClientModel = ownedList[i];
                 var itemInfo = itemInfos.GetItem(i);
