@@ -232,7 +232,7 @@ namespace NordeLin
         private string GetRankAtlasNameAccordingToRank(int rank)
         {
             // D2 pads to two digits, so rank 3 gives "Rank Star_03".
-            var name = string.Format("Rank Star_{0:D2}", (object)rank);
+            var name = string.Format("Rank Star_{0:D2}", rank);
             return name;
         }
 
@@ -347,7 +347,7 @@ namespace NordeLin
                 itemInfos.Clear();
                 for (int i = 0; i < 20; i++)
                 {
-                    var itemName = string.Format("Item {0:D2}", (object)(i + 1));
+                    var itemName = string.Format("Item {0:D2}", i + 1);
                     ShopItemInfoItem itemInfoItem = new ShopItemInfoItem()
                     {
                         Name = itemName,
