@@ -79,8 +79,8 @@ namespace NordeLin
 
         private void SetBuildingUnlock()
         {
-            PlayerBuilding spellBuilding = this._cachedDataManager.PlayerBuilding;
-            this.HudContext.ShopRank = spellBuilding.MerlinsShop;
+            PlayerBuilding playerBuilding = this._cachedDataManager.PlayerBuilding;
+            this.HudContext.ShopRank = playerBuilding.MerlinsShop;
         }
 
         /// <summary>
