@@ -1,4 +1,5 @@
 using EZData;
+using NordeLin.Data;
 
 namespace NordeLin
 {
@@ -124,21 +125,21 @@ namespace NordeLin
 
         /// <summary>
         /// SelectGearKind 0 shows all gear and 1 shows only free gear. The kind is set before
-        /// SetStorehouse, and Select(2, 0) runs last, so the first gear entry is selected from the
-        /// storehouse as rebuilt.
+        /// SetStorehouse, and Select((int)EItemKind.Gear, 0) runs last, so the first gear entry is
+        /// selected from the storehouse as rebuilt.
         /// </summary>
         public void AllGearSelect()
         {
             Model.SelectGearKind = 0;
             Model.SetStorehouse();
-            Model.Select(2, 0);
+            Model.Select((int)EItemKind.Gear, 0);
         }
 
         public void FreeGearSelect()
         {
             Model.SelectGearKind = 1;
             Model.SetStorehouse();
-            Model.Select(2, 0);
+            Model.Select((int)EItemKind.Gear, 0);
         }
 
         public void CleanChestGotInfo()
