@@ -406,25 +406,25 @@ namespace NordeLin
 					if((id/1000) == 31)
 					{
 						// add chest key into
-						int chestId = id + 1000;
+						int keyId = id + 1000;
 						
-						string chestIdString = chestId.ToString();
+						string keyIdString = keyId.ToString();
 
 						for(int j = 0; j < ownedList.Count; j++)
 						{
-							if(ownedList[j].ItemId == chestIdString)
+							if(ownedList[j].ItemId == keyIdString)
 							{
 								infoItem.KeyObjectId = ownedList[j].ObjectId;
 							}
 						}
 
-						// chest holds the key id's item data, so every Key* field below describes
+						// keyItem holds the key id's item data, so every Key* field below describes
 						// the key.
-						ItemClient chest = _cachedDataManager.GetItemAll(chestId);
+						ItemClient keyItem = _cachedDataManager.GetItemAll(keyId);
 						
-						infoItem.KeyId = chestIdString;
+						infoItem.KeyId = keyIdString;
 
-						infoItem.KeyAmount = _cachedDataManager.GetPlayerOwnedItemCount(chestIdString);
+						infoItem.KeyAmount = _cachedDataManager.GetPlayerOwnedItemCount(keyIdString);
 
 
 						if(infoItem.Amount > 0 && infoItem.KeyAmount > 0)
@@ -436,17 +436,17 @@ namespace NordeLin
 							infoItem.OwnChestAndKey = false;
 						}
 
-						infoItem.KeyCrystalPrice = chest.PurchasePrice;
+						infoItem.KeyCrystalPrice = keyItem.PurchasePrice;
 						
-						infoItem.IconKeyAtlasName = chest.AtlasName;
+						infoItem.IconKeyAtlasName = keyItem.AtlasName;
 						
-						infoItem.KeyName = chest.ItemDisplayName;
+						infoItem.KeyName = keyItem.ItemDisplayName;
 						
-						infoItem.KeyNameKey = chest.ItemDisplayNameKey;
+						infoItem.KeyNameKey = keyItem.ItemDisplayNameKey;
 						
-						infoItem.KeyDescription = chest.FunctionalityDescription;
+						infoItem.KeyDescription = keyItem.FunctionalityDescription;
 						
-						infoItem.KeyDescriptionKey = chest.FunctionalityDescriptionKey;
+						infoItem.KeyDescriptionKey = keyItem.FunctionalityDescriptionKey;
 						
 						infoItem.ChestKind = 1;
 					}
