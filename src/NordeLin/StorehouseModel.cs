@@ -88,9 +88,9 @@ namespace NordeLin
 		
 		void SetBuildingUnlock()
 		{
-			PlayerBuilding player = _cachedDataManager.PlayerBuilding;
+			PlayerBuilding playerBuilding = _cachedDataManager.PlayerBuilding;
 			
-			HudContext.StorehouseRank = player.StoreHouse;
+			HudContext.StorehouseRank = playerBuilding.StoreHouse;
 		}
 
 		#endregion
