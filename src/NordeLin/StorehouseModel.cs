@@ -151,11 +151,11 @@ namespace NordeLin
 			// every gear row is removed below.
 			if(SelectGearKind == 1)
 			{
-				foreach(var gearll in gears)
+				foreach(var gear in gears)
 				{
-					if(!gearll.Equipped)
+					if(!gear.Equipped)
 					{
-						showgears.Add(gearll);
+						showgears.Add(gear);
 					}
 				}
 			}
