@@ -281,11 +281,11 @@ namespace NordeLin
 			{
 				int removeCount = Mathf.Abs(count);
 				
-				int sysCount = itemInfos.Count;
+				int currentCount = itemInfos.Count;
 				
 				// With counts computed in SetStorehouse, removeCount never exceeds Count, so this
 				// check always passes there.
-				if(sysCount>=removeCount)
+				if(currentCount>=removeCount)
 				{
 					for(int i = 0; i < removeCount; i++)
 					{
