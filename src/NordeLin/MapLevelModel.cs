@@ -1010,23 +1010,23 @@ namespace NordeLin
             Debug.Log("amount = " + amount);
 
             int targetItemId = Convert.ToInt32(itemId);
-            int ItemTypeString = targetItemId / 10000;
-            int ItemRankString = (targetItemId / 1000) % 10;
-            int ItemFirstDigit = targetItemId / 1000;
+            int itemType = targetItemId / 10000;
+            int itemRank = (targetItemId / 1000) % 10;
+            int itemTypeAndSubtype = targetItemId / 1000;
 
             ItemClient item = _cachedDataManager.GetItemAll(targetItemId);
 
             itemInfoItem.NameColor = Color.white;
 
-            if (ItemTypeString == 1)
+            if (itemType == 1)
             {
                 itemInfoItem.Hp = GetGearPropertyIsZero(item.HpValue);
                 itemInfoItem.Attack = GetGearPropertyIsZero(item.AttackValue);
                 itemInfoItem.Defense = GetGearPropertyIsZero(item.DefenseValue);
                 itemInfoItem.Luck = GetGearPropertyIsZero(item.LuckValue);
                 itemInfoItem.Dodge = GetGearPropertyIsZero(item.DodgeValue);
-                itemInfoItem.RankAtlasName = GetRankAtlasNameAccordingToRank(ItemRankString);
-                itemInfoItem.NameColor = GetColorAccordingToRank(ItemRankString);
+                itemInfoItem.RankAtlasName = GetRankAtlasNameAccordingToRank(itemRank);
+                itemInfoItem.NameColor = GetColorAccordingToRank(itemRank);
                 itemInfoItem.IsGear = true;
             }
             else
@@ -1036,13 +1036,13 @@ namespace NordeLin
 
             // Type 9 items use fixed icons: 91xxx is gold and 99xxx is crystal. Any other 9xxxx ID
             // leaves the icon unset.
-            if (ItemTypeString == 9)
+            if (itemType == 9)
             {
-                if (ItemFirstDigit == 91)
+                if (itemTypeAndSubtype == 91)
                 {
                     itemInfoItem.IconAtlasName = "Mini Icon_Gold";
                 }
-                else if (ItemFirstDigit == 99)
+                else if (itemTypeAndSubtype == 99)
                 {
                     itemInfoItem.IconAtlasName = "Mini Icon_Crystal";
                 }
