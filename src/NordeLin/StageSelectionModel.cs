@@ -657,12 +657,12 @@ namespace NordeLin
                     for (int j = 0; j < stageLootItems.Count; j++)
                     {
                         LootItemClient stageLootItemProperty = stageLootItems[j];
-                        bool conditionResult = stageLootItemProperty.LootId > 0;
+                        bool hasLoot = stageLootItemProperty.LootId > 0;
                         // Loot entry j fills slot j. Only two slots per stage are created, so
                         // LootItemList may hold at most two entries. A LootId of 0 or less hides
                         // the slot.
                         StageLootItem stageLootItem = stageInfoItem.StageLoots.GetItem(j);
-                        if (conditionResult)
+                        if (hasLoot)
                         {
                             string loodIdString = stageLootItemProperty.LootId.ToString();
                             int lootItemId = System.Convert.ToInt32(loodIdString);
