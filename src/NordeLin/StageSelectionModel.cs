@@ -784,7 +784,7 @@ namespace NordeLin
             }
             else if (rank == (int)EItemRank.Legendary)
             {
-                rankColor = new Color((float)255 / 255, (float)127 / 255, (float)0);
+                rankColor = new Color((float)255 / 255, (float)127 / 255, 0f);
             }
             
             return rankColor;
