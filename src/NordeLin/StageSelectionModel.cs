@@ -729,7 +729,7 @@ namespace NordeLin
                     stageInfoItem.Title = levelStage.StageTitle;
                     stageInfoItem.TitleKey = levelStage.StageTitleKey;
                     stageInfoItem.Unlocked = false;
-                    stageInfoItem.TitleColor = GetTitleColor(stageInfoItem.Unlocked, 0, stageInfoItem.Title);
+                    stageInfoItem.TitleColor = GetTitleColor(stageInfoItem.Unlocked, (int)ELevelMode.Normal, stageInfoItem.Title);
                 }
             }
         }
@@ -919,7 +919,7 @@ namespace NordeLin
                 }
                 else
                 {
-                    if (mode == 1)
+                    if (mode == (int)ELevelMode.Elite)
                     {
                         return "Stage_Elite";
                     }
@@ -946,7 +946,7 @@ namespace NordeLin
                 }
                 else
                 {
-                    if (mode == 1)
+                    if (mode == (int)ELevelMode.Elite)
                     {
                         color = new Color((float)255 / 255, (float)180 / 255, (float)255 / 255);
                     }
@@ -974,7 +974,7 @@ namespace NordeLin
                 }
                 else
                 {
-                    if (mode == 1)
+                    if (mode == (int)ELevelMode.Elite)
                     {
                         color = new Color((float)50 / 255, (float)0 / 255, (float)50 / 255);
                     }
