@@ -197,12 +197,12 @@ namespace NordeLin
 				// An order always costs exactly one offering item.
 				monsterOrderInfoItem.NeedItemAmount = 1;
 				
-				var PlayerOwnedMonster = _cachedDataManager.PlayerOwnedMonsterCollection.Datas;
+				var playerOwnedMonsters = _cachedDataManager.PlayerOwnedMonsterCollection.Datas;
 				
 				int ownAmount = 0;
-				for (int j = 0; j < PlayerOwnedMonster.Count; j++)
+				for (int j = 0; j < playerOwnedMonsters.Count; j++)
 				{
-					PlayerOwnedMonster playerOwnedMonster = PlayerOwnedMonster[j];
+					PlayerOwnedMonster playerOwnedMonster = playerOwnedMonsters[j];
 
 					int playerOwnedMonsterBasicId = Convert.ToInt32(playerOwnedMonster.BasicMonsterId)/10;
 					// Copies count only when the owned ID string matches the full ID, including
