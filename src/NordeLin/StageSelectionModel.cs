@@ -150,7 +150,8 @@ namespace NordeLin
 
             // The order matters. CleanupData and FillInData need the ten placeholders.
             // AutoSelectStage in mode 0 uses the stageRecordCount that FillInData sets.
-            // SetClassPrivilege reads the OwnThisLevel flag that FillInData sets.
+            // FillInData calls SetClassPrivilege once OwnThisLevel is set, before the stages take
+            // the privilege values.
             HudContext.CanAttack = true;
             CleanupData(stageInfos);
             FillInData(stageInfos);
@@ -168,8 +169,6 @@ namespace NordeLin
                 int battleStageIndex = PlayerPrefs.GetInt("BattleSelectedStageIndex");
                 AutoSelectStage(battleStageIndex);
             }
-
-            SetClassPrivilege();
         }
 
         /// <summary>
@@ -552,6 +551,7 @@ namespace NordeLin
             {
                 HudContext.OwnThisLevel = false;
             }
+            SetClassPrivilege();
 
 
             int currentLevelStarAmount = 0;
@@ -1058,6 +1058,11 @@ namespace NordeLin
                 if (byClick == true && vipFunction3Day >= serverDay && stageInfoItem.Rank == 3)
                 {
                     int levelIndex = _cachedDataManager.SelectedLevel;
+                    // As in FillInData, a SelectedLevel of 0 is island 1.
+                    if (levelIndex == 0)
+                    {
+                        levelIndex = 1;
+                    }
                     var levelStageRewardList = _cachedDataManager.GetLevelStageRewardListAll(levelIndex, (int)SelectedMode);
                     LevelStageRewardClient levelStage = levelStageRewardList[stageIndex - 1];
                     // The wave count goes up only while one more wave stays under BattleLimit

@@ -88,6 +88,9 @@ namespace Game.Tests
         public void StageSelectionClaimsResetsAndStartsTheChosenWavesIntoBattle()
         {
             Play(MultiPlay);
+            Assert.Equal(100, Stage.StageInfos.GetItem(0).RoyalPrivilegeGold);
+            Run(Stages + "[0].SelectStage", Stages + "[0].SelectStage");
+            Assert.Equal(600, Stage.StageInfos.GetItem(0).Gold);
             Island(0);
             Assert.Equal("Aeston", Stage.Title);
             Assert.Equal(23, Stage.LevelNormalStarAmount);
