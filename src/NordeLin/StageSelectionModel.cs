@@ -410,11 +410,13 @@ namespace NordeLin
             PlayerBasic playerBasic = _cachedDataManager.PlayerBasic;
 
             int levelIndex = _cachedDataManager.SelectedLevel;
-            // A SelectedLevel of 0 is treated as island 1. The level info list is zero-based,
-            // hence levelIndex - 1 below.
+            // A SelectedLevel of 0 is treated as island 1 and stored as 1, so the stage clicks, the
+            // claim and the battle read island 1 too. The level info list is zero-based, hence
+            // levelIndex - 1 below.
             if (levelIndex == 0)
             {
                 levelIndex = 1;
+                _cachedDataManager.SelectedLevel = levelIndex;
             }
             var levelStageRewardList = _cachedDataManager.GetLevelStageRewardListAll(levelIndex, (int)SelectedMode);
             var playerStageRecordlist = _cachedDataManager.GetPlayerStageRecordList(levelIndex, (int)SelectedMode);
@@ -1058,11 +1060,6 @@ namespace NordeLin
                 if (byClick == true && vipFunction3Day >= serverDay && stageInfoItem.Rank == 3)
                 {
                     int levelIndex = _cachedDataManager.SelectedLevel;
-                    // As in FillInData, a SelectedLevel of 0 is island 1.
-                    if (levelIndex == 0)
-                    {
-                        levelIndex = 1;
-                    }
                     var levelStageRewardList = _cachedDataManager.GetLevelStageRewardListAll(levelIndex, (int)SelectedMode);
                     LevelStageRewardClient levelStage = levelStageRewardList[stageIndex - 1];
                     // The wave count goes up only while one more wave stays under BattleLimit

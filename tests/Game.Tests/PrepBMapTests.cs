@@ -91,6 +91,8 @@ namespace Game.Tests
             Assert.Equal(100, Stage.StageInfos.GetItem(0).RoyalPrivilegeGold);
             Run(Stages + "[0].SelectStage", Stages + "[0].SelectStage");
             Assert.Equal(600, Stage.StageInfos.GetItem(0).Gold);
+            Do("action OpenStageSelectView");
+            Assert.True(Logged("View/ StageSelectionON"));
             Island(0);
             Assert.Equal("Aeston", Stage.Title);
             Assert.Equal(23, Stage.LevelNormalStarAmount);

@@ -19,9 +19,13 @@ namespace NordeLin.Preparation.PlayMaker.Action
             if (instance != null)
             {
                 MapLevelModel mapLevelModel = UnityEngine.Object.FindObjectOfType<MapLevelModel>();
-                // Reads the saved "LevelIndex" key, which is 0 when the key has never been
-                // written.
+                // Reads the saved "LevelIndex" key. It is 0 when the key has never been written,
+                // which the stage list treats as island 1.
                 int selectStage = PlayerPrefs.GetInt("LevelIndex");
+                if (selectStage == 0)
+                {
+                    selectStage = 1;
+                }
 
                 // Any state other than 0 or 1 broadcasts nothing.
                 switch (instance.SelectLevelState)
