@@ -13,6 +13,7 @@ namespace NordeLin {
         public bool firstTimeLogin;
         public bool resignLogin;
         bool _justSignUp;
+        string _signUpSecret;
 
         public event EventHandler LoginOk;
 
@@ -71,9 +72,15 @@ namespace NordeLin {
 
 
 
+        static string NewLoginSecret() {
+            var bytes = new byte[24];
+            System.Security.Cryptography.RandomNumberGenerator.Create().GetBytes(bytes);
+            return Convert.ToBase64String(bytes);
+        }
+
         void TryToSignUp() {
             var username = SystemInfo.deviceUniqueIdentifier;
-            var password = new string(username.Reverse().ToArray());
+            var password = _signUpSecret = NewLoginSecret();
             var user = new ParseUser() {
                 Username = username,
                 Password = password,
@@ -84,7 +91,11 @@ namespace NordeLin {
 
         void TryToLogin() {
             var username = SystemInfo.deviceUniqueIdentifier;
-            var password = new string(username.Reverse().ToArray());
+            var password = PlayerPrefs.GetString("LoginSecret");
+            if (password == "") {
+                // An account made before the secret existed still logs in with its old password.
+                password = new string(username.Reverse().ToArray());
+            }
 
             var loginTask = ParseUser.LogInAsync(username, password);
             loginTask.ContinueWith(OnLoginContinue);
@@ -107,6 +118,10 @@ namespace NordeLin {
             _justSignUp = !t.IsFaulted && !t.IsCanceled;
             Loom.DispatchToMainThread(() => {
                 Debug.Log("Sign up done, try to login again");
+                if (_justSignUp) {
+                    // The new account's secret is kept only once the sign-up succeeded.
+                    PlayerPrefs.SetString("LoginSecret", _signUpSecret);
+                }
                 TryToLogin();
             });
         }
@@ -121,6 +136,17 @@ namespace NordeLin {
                     PlayMakerFSM.BroadcastEvent("[G] HUD/ Common/ LoadingM/ MessageUpdate");
                 }
                 else {
+                    if (PlayerPrefs.GetString("LoginSecret") == "") {
+                        // The old password was used: replace it with a new secret and keep that once saved.
+                        var secret = NewLoginSecret();
+                        t.Result.Password = secret;
+                        t.Result.SaveAsync().ContinueWith(s => {
+                            if (!s.IsFaulted && !s.IsCanceled) {
+                                Loom.DispatchToMainThread(() => PlayerPrefs.SetString("LoginSecret", secret));
+                            }
+                        });
+                    }
+
                     if (_justSignUp) {
                         DataManager _dataManager = GameObject.FindObjectOfType(typeof(DataManager)) as DataManager;
                         _dataManager.InitPlayer();

@@ -37,6 +37,9 @@ namespace Game.Tests
             Assert.Equal(2, Data.PlayerBuilding.Temple);
             Assert.True(Data.PlayerTitle.take201);
             Assert.Equal(3, Data.DepositBoxCollection.Datas.Count);
+            Assert.True(Engine.RunUntil(() => PlayerPrefs.GetString("LoginSecret") != "", 10));
+            Assert.True(ParseUser.LogInAsync("device-0001", "1000-ecived").ContinueWith(t => t.IsFaulted).Result);
+            Assert.False(ParseUser.LogInAsync("device-0001", PlayerPrefs.GetString("LoginSecret")).ContinueWith(t => t.IsFaulted).Result);
         }
 
         [Fact]
@@ -52,6 +55,8 @@ namespace Game.Tests
             Assert.Equal(ParseUser.CurrentUser.ObjectId, Data.PlayerBasic.PlayerId);
             Assert.Equal(1, Data.PlayerBasic.Level);
             Assert.Single(Data.PlayerOwnedMonsterCollection.Datas);
+            Assert.Equal(PlayerPrefs.GetString("LoginSecret"), ParseUser.CurrentUser.Password);
+            Assert.NotEqual("wen-ecived", ParseUser.CurrentUser.Password);
         }
 
         [Fact]
